@@ -91,7 +91,7 @@ namespace RedLib
 		/// </summary>
 		public static bool IsExplosionInArea(int _explosionType, float _x1, float _y1, float _z1, float _x2, float _y2, float _z2)
 		{
-			return Function.Call<bool>((Hash)0x8391BA4313A253D3, _explosionType, _x1, _y1, _z1, _x2, _y2, _z2);
+			return Function.Call<bool>((Hash)0x8391BA4313A25AD3, _explosionType, _x1, _y1, _z1, _x2, _y2, _z2);
 		}
 
 		public static bool IsExplosionActiveInArea(int _explosionType, float _x1, float _y1, float _z1, float _x2, float _y2, float _z2)
@@ -135,7 +135,7 @@ namespace RedLib
 
 		public static bool IsPedShockingEventActive(int _ped, int _p1)
 		{
-			return Function.Call<bool>((Hash)0xAB7993BA61A6474F, _ped, _p1);
+			return Function.Call<bool>((Hash)0xAB7993BA61A4674F, _ped, _p1);
 		}
 
 		/// <summary>
@@ -164,12 +164,12 @@ namespace RedLib
 		/// </summary>
 		public static float GetAnimalTuningFloatParam(int _animal, int _index)
 		{
-			return Function.Call<float>((Hash)0x4BC3EFFDA0297E27, _animal, _index);
+			return Function.Call<float>((Hash)0x4BC3ECFDA0297E27, _animal, _index);
 		}
 
 		public static void SetAnimalTuningFloatParam(int _animal, int _index, float _value)
 		{
-			Function.Call((Hash)0xCBDA22C89777244F, _animal, _index, _value);
+			Function.Call((Hash)0xCBDA22C87977244F, _animal, _index, _value);
 		}
 
 		public static void ResetAnimalTuningFloatParam(int _animal, int _index)
@@ -184,7 +184,7 @@ namespace RedLib
 
 		public static void SetAnimalTuningBoolParam(int _animal, int _index, bool _value)
 		{
-			Function.Call((Hash)0x9FF1E042FA967A87, _animal, _index, _value);
+			Function.Call((Hash)0x9FF1E042FA597187, _animal, _index, _value);
 		}
 
 		public static void ResetAnimalTuningBoolParam(int _animal, int _index)

@@ -262,7 +262,7 @@ namespace RedLib
 		/// </summary>
 		public static void DrawSprite(string _textureDict, string _textureName, float _screenX, float _screenY, float _width, float _height, float _heading, int _red, int _green, int _blue, int _alpha, bool _p11)
 		{
-			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0xC9884948332360C4, _textureDict, _textureName, _screenX, _screenY, _width, _height, _heading, _red, _green, _blue, _alpha, _p11);
+			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0xC9884ECADE94CB34, _textureDict, _textureName, _screenX, _screenY, _width, _height, _heading, _red, _green, _blue, _alpha, _p11);
 		}
 		public static void AttachTvAudioToEntity(int _entity)
 		{

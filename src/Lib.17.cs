@@ -218,7 +218,7 @@ namespace RedLib
 		/// <summary>
 		/// The channel and alpha ints are passed unchanged, and no 0–255 clamping happens here.
 		/// </summary>
-		public static void AnimpostfxSetPostfxColor(string _effectName, int _p1, int _red, int _green, int _blue, int _alpha) => Function.Call((Hash)0x63011D0C7DD34FE0, _effectName, _p1, _red, _green, _blue, _alpha);
+		public static void AnimpostfxSetPostfxColor(string _effectName, int _p1, int _red, int _green, int _blue, int _alpha) => Function.Call((Hash)0x63011D0C7C6519E0, _effectName, _p1, _red, _green, _blue, _alpha);
 
 		public static bool Hash_0xb958d97a0dfaa0c2(string _effectName) => Function.Call<bool>((Hash)0xb958d97a0dfaa0c2, _effectName);
 

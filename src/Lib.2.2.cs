@@ -476,15 +476,13 @@ namespace RedLib
             }
         }
 
-        /// <summary> hash: 0xCA41D8C545413B5B
+        /// <summary> hash: 0xCA41E86545413B5B
         /// </summary>
         public static void Hash_0xca41e86545413b5b(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6)
         {
             unsafe
             {
-                // Seven ints are forwarded in order. The method name's hex and the called hash are
-                // separate values, and only the literal in the call decides which native runs.
-                Function.Call(unchecked((Hash)0xCA41D8C545413B5B), _p0, _p1, _p2, _p3, _p4, _p5, _p6);
+                Function.Call(unchecked((Hash)0xCA41E86545413B5B), _p0, _p1, _p2, _p3, _p4, _p5, _p6);
             }
         }
 

@@ -205,7 +205,7 @@ namespace RedLib
     
     public static float GetAnimSceneFloat(int _animScene, string _name)
     {
-        return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)0xCC24ADED6169496E, new CitizenFX.Core.Native.InputArgument[] { _animScene, _name });
+        return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)0xCC24CB07F60B496E, new CitizenFX.Core.Native.InputArgument[] { _animScene, _name });
     }
     
     public static void SetAnimSceneInt(int _animScene, string _name, int _value, bool _p3)
@@ -267,7 +267,7 @@ namespace RedLib
     
     public static bool CheckOwnershipOfAnimScene(int _animScene)
     {
-        return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)0x661B859A8C768B97, new CitizenFX.Core.Native.InputArgument[] { _animScene });
+        return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)0x661B8683611B9B97, new CitizenFX.Core.Native.InputArgument[] { _animScene });
     }
     
     /// <summary>

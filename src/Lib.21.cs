@@ -281,7 +281,7 @@ namespace RedLib
 		/// </summary>
 		public static int GetInteriorAtCoordsWithType(float _x, float _y, float _z, string _interiorType)
 		{
-			return Function.Call<int>((Hash)0xAAD6170AA0402340, _x, _y, _z, _interiorType);
+			return Function.Call<int>((Hash)0xAAD6170AA33B13C0, _x, _y, _z, _interiorType);
 		}
 
 		public static int GetInteriorAtCoordsWithTypehash(float _x, float _y, float _z, uint _typeHash)
@@ -296,7 +296,7 @@ namespace RedLib
 
 		public static int GetInteriorFromCollision(float _x, float _y, float _z)
 		{
-			return Function.Call<int>((Hash)0x5054D1A5248A9716, _x, _y, _z);
+			return Function.Call<int>((Hash)0x5054D1A5218FA696, _x, _y, _z);
 		}
 
 		/// <summary>
@@ -305,7 +305,7 @@ namespace RedLib
 		/// </summary>
 		public static void ActivateInteriorEntitySet(int _interior, string _entitySetName, int _p2)
 		{
-			Function.Call((Hash)0x174D0AAB11BF94F9, _interior, _entitySetName, _p2);
+			Function.Call((Hash)0x174D0AAB11CED739, _interior, _entitySetName, _p2);
 		}
 
 		public static void DeactivateInteriorEntitySet(int _interior, string _entitySetName, bool _p2)

@@ -109,7 +109,7 @@ namespace RedLib
         }
         public static void InventoryEnableItem(int _inventoryId, uint _item)
         {
-            Function.Call((Hash)0x6A566540FAC12211, new InputArgument[] {_inventoryId, _item });
+            Function.Call((Hash)0x6A564540FAC12211, new InputArgument[] {_inventoryId, _item });
         }
         public static bool InventoryIsInventoryItemEquipped(int _inventoryId, uint _item, bool _p2)
         {
@@ -253,7 +253,7 @@ namespace RedLib
         }
         public static bool InventoryUseSpBackup()
         {
-            return Function.Call<bool>((Hash)0x7C7E4AB74BC6A707, new InputArgument[] { });
+            return Function.Call<bool>((Hash)0x7C7E4AB748EA3B07, new InputArgument[] { });
         }
         public static bool InventoryIsPlayerInventoryMirroringTransactions()
         {
@@ -293,7 +293,7 @@ namespace RedLib
         /// </summary>
         public static void InventoryDisableWeapons(int _inventoryId, int _p1)
         {
-            Function.Call((Hash)0xE3A46370BB746C07, new InputArgument[] {_inventoryId, _p1 });
+            Function.Call((Hash)0xE3A46370F70F3607, new InputArgument[] {_inventoryId, _p1 });
         }
         public static void Hash_0xe1f45a67a9f0dcbc(int _inventoryId)
         {

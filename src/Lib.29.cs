@@ -190,7 +190,7 @@ namespace RedLib
 			Function.Call((Hash)0x7f89e15a8fb8de97);
 		}
 		public static bool MissiondataTimecycleBoxExists() {
-			return Function.Call<bool>((Hash)0x7e9314239ef9833c);
+			return Function.Call<bool>((Hash)0x7e8f86a4fa33033c);
 		}
 		public static int MoneyGetCashBalance() {
 			return Function.Call<int>((Hash)0x0c02dabfa3b98176);

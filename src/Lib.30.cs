@@ -292,7 +292,7 @@ namespace RedLib
 		/// </summary>
 		public static void NetworkClockTimeOverride(int _hour, int _minute, int _second, int _transitionTime, bool _pauseClock)
 		{
-			Function.Call((Hash)0x669A59C5348067FC, _hour, _minute, _second, _transitionTime, _pauseClock);
+			Function.Call((Hash)0x669E223E64B1903C, _hour, _minute, _second, _transitionTime, _pauseClock);
 		}
 		/// <summary>
 		/// Takes the same arguments as NetworkClockTimeOverride plus _clockwise last, and calls a

@@ -265,7 +265,7 @@ namespace RedLib
 		/// </summary>
 		public static void SetNetworkRespotTimer(int _entity, int _timer, bool _p2)
 		{
-			Function.Call((Hash)0x442B43477B516CE8, _entity, _timer, _p2);
+			Function.Call((Hash)0x442B4347B6EC36E8, _entity, _timer, _p2);
 		}
 
 		public static bool Hash_0x26a867c0b7a456d1(int _entity)
@@ -354,7 +354,7 @@ namespace RedLib
 
 		public static void NetworkSpawnConfigAddExclusionVolume(int _volume)
 		{
-			Function.Call(unchecked((Hash)0xEEB7818B1D212FD2), _volume);
+			Function.Call(unchecked((Hash)0xEEB7818B1D307212), _volume);
 		}
 
 		public static void NetworkSpawnConfigRemoveExclusionVolume(int _volume)
@@ -379,7 +379,7 @@ namespace RedLib
 
 		public static void NetworkSpawnConfigSetFlags(int _flags)
 		{
-			Function.Call(unchecked((Hash)0xF94A0D5AE9A8ABDF), _flags);
+			Function.Call(unchecked((Hash)0xF94A0D5B254375DF), _flags);
 		}
 
 		public static void Hash_0x6cee2e30021daec6()

@@ -128,11 +128,11 @@ namespace RedLib
             Function.Call((Hash)0x2d05ced3a38d0f3a, _ped, _weaponHash);
         }
 
-        // ADD_ARMOUR_TO_PED | 0x5BA652A0CA38732F
+        // ADD_ARMOUR_TO_PED | 0x5BA652A0CD14DF2F
         //  void returned
         public static void AddArmourToPed(int _ped, int _amount)
         {
-            Function.Call((Hash)0x5ba652a0ca38732f, _ped, _amount);
+            Function.Call((Hash)0x5ba652a0cd14df2f, _ped, _amount);
         }
 
         // 0x5CA20FBE49891BBD | 0x5CA20FBE49891BBD
@@ -195,7 +195,7 @@ namespace RedLib
             return Function.Call<bool>((Hash)0xb980061da992779d, _ped);
         }
 
-        // GET_VEHICLE_PED_IS_IN | 0x9A9112A0FEA1D893
+        // GET_VEHICLE_PED_IS_IN | 0x9A9112A0FE9A4713
         //  int returned
         /// <summary>
         /// Returns the vehicle that the specified ped is in.  Lastvehicle is only updated after 'TASK_LEAVE_VEHICLE' has been called, for example it will not update when you step out by warping into another vehicle.
@@ -204,14 +204,14 @@ namespace RedLib
         {
             // _lastVehicle chooses between the current vehicle and the last one entered. The
             // result is a vehicle handle as an int.
-            return Function.Call<int>((Hash)0x9a9112a0fea1d893, _ped, _lastVehicle);
+            return Function.Call<int>((Hash)0x9a9112a0fe9a4713, _ped, _lastVehicle);
         }
 
-        // RESET_PED_LAST_VEHICLE | 0xBB8DE8CF6A8DC91B
+        // RESET_PED_LAST_VEHICLE | 0xBB8DE8CF6A8DD8BB
         //  void returned
         public static void ResetPedLastVehicle(int _ped)
         {
-            Function.Call((Hash)0xbb8de8cf6a8dc91b, _ped);
+            Function.Call((Hash)0xbb8de8cf6a8dd8bb, _ped);
         }
 
         // 0xC6136B40FFFB778B | 0xC6136B40FFFB778B
@@ -263,14 +263,14 @@ namespace RedLib
             Function.Call((Hash)0xf008e0ba1fe1d644, _numPeds);
         }
 
-        // UNRESERVE_AMBIENT_PEDS | 0x7D4E70A685D6CC71
+        // UNRESERVE_AMBIENT_PEDS | 0x7D4E70A67A651C71
         //  void returned
         /// <summary>
         /// Usage specifier: multiplayer
         /// </summary>
         public static void UnreserveAmbientPeds(int _numPeds)
         {
-            Function.Call((Hash)0x7d4e70a685d6cc71, _numPeds);
+            Function.Call((Hash)0x7d4e70a67a651c71, _numPeds);
         }
 
         // GET_NUM_RESERVED_AMBIENT_PEDS_DESIRED | 0x62DE46F061CAA468
@@ -285,17 +285,17 @@ namespace RedLib
             return Function.Call<int>((Hash)0x62de46f061caa468);
         }
 
-        // GET_NUM_RESERVED_AMBIENT_PEDS_READY | 0x5C16855278EFD1BF
+        // GET_NUM_RESERVED_AMBIENT_PEDS_READY | 0x5C16855277819BBF
         //  int returned
         /// <summary>
         /// Usage specifier: multiplayer
         /// </summary>
         public static int GetNumReservedAmbientPedsReady()
         {
-            return Function.Call<int>((Hash)0x5c16855278efd1bf);
+            return Function.Call<int>((Hash)0x5c16855277819bbf);
         }
 
-        // ARE_ALL_AMBIENT_PED_RESERVATIONS_READY | 0x5E420FF292801E72
+        // ARE_ALL_AMBIENT_PED_RESERVATIONS_READY | 0x5E420FF293EE5472
         //  bool returned
         /// <summary>
         /// Usage specifier: multiplayer
@@ -303,7 +303,7 @@ namespace RedLib
         public static bool AreAllAmbientPedReservationsReady()
         {
             // This can be polled after reserving, instead of comparing the two counts by hand.
-            return Function.Call<bool>((Hash)0x5e420ff292801e72);
+            return Function.Call<bool>((Hash)0x5e420ff293ee5472);
         }
 
         // SET_SCENARIO_PED_RANGE_MULTIPLIER_THIS_FRAME | 0xA77FA7BE9312F8C0
@@ -361,14 +361,14 @@ namespace RedLib
             Function.Call((Hash)0xdb48e99f8e064e56, _multiplier);
         }
 
-        // SET_SCENARIO_HUMAN_DENSITY_MULTIPLIER_THIS_FRAME | 0x28CB6391ACED9DDB
+        // SET_SCENARIO_HUMAN_DENSITY_MULTIPLIER_THIS_FRAME | 0x28CB6391ACEDD9DB
         //  void returned
         public static void SetScenarioHumanDensityMultiplierThisFrame(float _multiplier)
         {
-            Function.Call((Hash)0x28cb6391aced9ddb, _multiplier);
+            Function.Call((Hash)0x28cb6391acedd9db, _multiplier);
         }
 
-        // SET_SCENARIO_PED_DENSITY_THIS_FRAME | 0x95423627B353C18E
+        // SET_SCENARIO_PED_DENSITY_THIS_FRAME | 0x95423627A9CA598E
         //  void returned
         /// <summary>
         /// valid config hash: 0x39252127 (set_deer), 0xC8806F03 (set_pronghorn), 0x38E88663 (set_alligator), 0x7BFDF8D2 (set_boar), 0xEF19E3EF (set_coyotes), 0xB40D2A5D (set_lions), 0xEBD5D3B9 (set_rabbits), 0xC88D8C9D (set_wolves), 0x35907C66 (set_lizards), 0x3D986A8F (set_bears), 0x2572B888 (set_cougars), 0xDE22DDA2 (set_scr_pigs), 0x1F2D1BC0 (set_voduhorses)
@@ -377,7 +377,7 @@ namespace RedLib
         {
             // The config hash is a uint. The values listed in the summary exceed int range, so it
             // must stay unsigned.
-            Function.Call((Hash)0x95423627b353c18e, _configHash);
+            Function.Call((Hash)0x95423627a9ca598e, _configHash);
         }
 
         // INSTANTLY_FILL_PED_POPULATION | 0x4759CC730F947C81
@@ -418,14 +418,14 @@ namespace RedLib
             Function.Call((Hash)0xee01041d559983ea, _x1, _y1, _z1, _x2, _y2, _z2);
         }
 
-        // CLEAR_PED_NON_CREATION_AREA | 0x2E05028086BA0651
+        // CLEAR_PED_NON_CREATION_AREA | 0x2E05208086BA0651
         //  void returned
         /// <summary>
         /// Clears blocked ped generator area
         /// </summary>
         public static void ClearPedNonCreationArea()
         {
-            Function.Call((Hash)0x2e05028086ba0651);
+            Function.Call((Hash)0x2e05208086ba0651);
         }
 
         // ATTACH_VOLUME_TO_ENTITY | 0x7C00CFC48A782DC0
@@ -468,11 +468,11 @@ namespace RedLib
             return Function.Call<int>((Hash)0xf89aa2bd01fc06b7, _mount, _modelHash, _index, _p3, _p4, _p5, _p6);
         }
 
-        // IS_MOUNT_SEAT_FREE | 0xAAB0FE202EAF0C30
+        // IS_MOUNT_SEAT_FREE | 0xAAB0FE202E9FC9F0
         //  bool returned
         public static bool IsMountSeatFree(int _mount, int _seat)
         {
-            return Function.Call<bool>((Hash)0xaab0fe202eaf0c30, _mount, _seat);
+            return Function.Call<bool>((Hash)0xaab0fe202e9fc9f0, _mount, _seat);
         }
 
         // IS_PED_ON_MOUNT | 0x460BC76A0E10655E
@@ -498,11 +498,11 @@ namespace RedLib
             return Function.Call<int>((Hash)0xe7e11b8dcbed1058, _ped);
         }
 
-        // 0x693126B5D8DAC10D | 0x693126B5D8DAC10D
+        // 0x693126B5D0457D0D | 0x693126B5D0457D0D
         //  int returned
         public static int GetLastLedMount(int _ped)
         {
-            return Function.Call<int>((Hash)0x693126b5d8dac10d, _ped);
+            return Function.Call<int>((Hash)0x693126b5d0457d0d, _ped);
         }
 
         // GET_LAST_MOUNT | 0x4C8B59171957BCF7
@@ -579,12 +579,12 @@ namespace RedLib
             Function.Call((Hash)0xbcc76708e5677e1d, _ped, _p1);
         }
 
-        // GET_HORSE_TAMING_STATE | 0x454AD4DA696549BD
+        // GET_HORSE_TAMING_STATE | 0x454AD4DA6C41B5BD
         //  int returned
         public static int GetHorseTamingState(int _horse)
         {
             // The taming state comes back as a raw int. Its meaning is left to the caller.
-            return Function.Call<int>((Hash)0x454ad4da696549bd, _horse);
+            return Function.Call<int>((Hash)0x454ad4da6c41b5bd, _horse);
         }
 
         // 0x54D3CD482742C482 | 0x54D3CD482742C482
@@ -695,11 +695,11 @@ namespace RedLib
             Function.Call((Hash)0xa9c8960e8684c1b5, _ped, _amount);
         }
 
-        // GET_PED_MONEY | 0x3F69145BA58CA2E7
+        // GET_PED_MONEY | 0x3F69145BBA87BAE7
         //  int returned
         public static int GetPedMoney(int _ped)
         {
-            return Function.Call<int>((Hash)0x3f69145ba58ca2e7, _ped);
+            return Function.Call<int>((Hash)0x3f69145bba87bae7, _ped);
         }
 
         // 0x9911F4A24485F653 | 0x9911F4A24485F653
@@ -734,11 +734,11 @@ namespace RedLib
             return Function.Call<bool>((Hash)0xa808aa1d79230fc2, _ped, _vehicle);
         }
 
-        // IS_PED_SITTING_IN_ANY_VEHICLE | 0x826AA58BB26DFEF8
+        // IS_PED_SITTING_IN_ANY_VEHICLE | 0x826AA586EDB9FEF8
         //  bool returned
         public static bool IsPedSittingInAnyVehicle(int _ped)
         {
-            return Function.Call<bool>((Hash)0x826aa58bb26dfef8, _ped);
+            return Function.Call<bool>((Hash)0x826aa586edb9fef8, _ped);
         }
 
         // IS_PED_ON_FOOT | 0x01FEE67DB37F59B2

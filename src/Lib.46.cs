@@ -251,7 +251,7 @@ namespace RedLib
         /// </summary>
         public static int ShootTriggerAtCoords(int _ped, float _x, float _y, float _z, int _p4, float _p5, int _p6, float _p7)
         {
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)0x4C5FC3454D2B9750, _ped, _x, _y, _z, _p4, _p5, _p6, _p7);
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)0x4C57F27D1554E6B0, _ped, _x, _y, _z, _p4, _p5, _p6, _p7);
         }
 
         /// <summary>

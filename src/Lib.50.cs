@@ -276,7 +276,7 @@ namespace RedLib
         /// </summary>
         public static int RequestMetapedAssetBundle(uint _asset, int _p1)
         {
-            return Function.Call<int>((Hash)0x91FE941F87F83302, _asset, _p1);
+            return Function.Call<int>((Hash)0x91FE941F9FCFB702, _asset, _p1);
         }
 
         /// <summary>

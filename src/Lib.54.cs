@@ -374,7 +374,7 @@ namespace RedLib
 
         public static void SetPoliceRadarBlips(bool _toggle)
         {
-            Function.Call((Hash)0x6FD7DD6B6654DC0E, _toggle);
+            Function.Call((Hash)0x6FD7DD6B63F2820E, _toggle);
         }
 
         public static bool IsPlayerPlaying(int _player)

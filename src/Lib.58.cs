@@ -61,7 +61,7 @@ public partial class Lib
     /// Lower and upper bounds are passed in that order with no check that lower is below upper;
     /// swapping them reaches the native unchanged.
     /// </summary>
-    public static void SetDamageCloseDistanceBonus(int _player, float _closeRangeLowerBound, float _closeRangeUpperBound) => Function.Call((Hash)0x7761A30432C92237, _player, _closeRangeLowerBound, _closeRangeUpperBound);
+    public static void SetDamageCloseDistanceBonus(int _player, float _closeRangeLowerBound, float _closeRangeUpperBound) => Function.Call((Hash)0x7761A30432C91297, _player, _closeRangeLowerBound, _closeRangeUpperBound);
     /// <summary>
     /// The total bonus is set by a separate call from the range, so a caller setting up close-range
     /// damage needs both this and the range call.
@@ -120,7 +120,7 @@ public partial class Lib
     public static void SetPlayerOwnsMount(int _player, int _mount) => Function.Call((Hash)0xE6D4E435B56D5BD0, _player, _mount);
     public static int GetVehicleOwnedByPlayer(int _player) => Function.Call<int>((Hash)0xB9050A97594C8832, _player);
     public static int GetPlayerOwnerOfVehicle(int _vehicle) => Function.Call<int>((Hash)0x7C803BDC8343228D, _vehicle);
-    public static void SetPlayerOwnsVehicle(int _player, int _vehicle) => Function.Call((Hash)0xD0E002A618020D17, _player, _vehicle);
+    public static void SetPlayerOwnsVehicle(int _player, int _vehicle) => Function.Call((Hash)0xD0E02AA618020D17, _player, _vehicle);
     public static int GetPlayerHuntingWagon(int _player) => Function.Call<int>((Hash)0x5CA6BBD4A7D8145E, _player);
     public static void SetPlayerHuntingWagon(int _player, int _wagon) => Function.Call((Hash)0x6A4404BDFA62CE2C, _player, _wagon);
     public static void Hash_0x9044835be9d9dbfe(int _p0, int _p1) => Function.Call((Hash)0x9044835BE9D9DBFE, _p0, _p1);

@@ -414,7 +414,7 @@ namespace RedLib
         {
             // Forwards the handle and _p1. Nothing in this wrapper clears the caller's copy of the
             // handle.
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0x4E67DFCE03584145, _cam, _p1);
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0x4E67E0B6D7FD5145, _cam, _p1);
         }
         /// <summary>
         /// _DESTROY_ALL_CAMS

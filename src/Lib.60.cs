@@ -28,7 +28,7 @@ namespace RedLib
 		/// </summary>
 		public static int CreatePropSetInstanceAttachedToEntity(uint _hash, float _x, float _y, float _z, int _entity, float _p5, bool _p6, int _p7, bool _p8)
 		{
-			return Function.Call<int>((Hash)0x96099dbde18fad8c, _hash, _x, _y, _z, _entity, _p5, _p6, _p7, _p8);
+			return Function.Call<int>((Hash)0x9609dbdde18fad8c, _hash, _x, _y, _z, _entity, _p5, _p6, _p7, _p8);
 		}
 
 		/// <summary>
@@ -379,7 +379,7 @@ namespace RedLib
 
 		public static bool DoesScriptWithNameHashExist(uint _scriptHash)
 		{
-			return Function.Call<bool>((Hash)0xa334e8749f628284, _scriptHash);
+			return Function.Call<bool>((Hash)0xa34e89749f628284, _scriptHash);
 		}
 
 		public static void TerminateThread(int _threadId)

@@ -239,7 +239,7 @@ namespace RedLib
 
         public static UInt32 WeeklyCollectibleGetItemSetLabel(UInt32 _chalHash, Int32 _index)
         {
-            unsafe { return Function.Call<UInt32>((Hash) 0xBFFA88522FFF0730, _chalHash, _index); }
+            unsafe { return Function.Call<UInt32>((Hash) 0xBFFA88522FF0F730, _chalHash, _index); }
         }
 
         /// <summary>

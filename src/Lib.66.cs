@@ -142,7 +142,7 @@ namespace RedLib
 
         public static void TaskLookAtCoord(int _ped, float _x, float _y, float _z, int _p4, int _p5, int _p6, int _p7)
         {
-            Function.Call((Hash)0x6FA46612595286B3, _ped, _x, _y, _z, _p4, _p5, _p6, _p7);
+            Function.Call((Hash)0x6FA46612594F7973, _ped, _x, _y, _z, _p4, _p5, _p6, _p7);
         }
 
         public static void TaskLookAtEntity(int _ped, int _lookAtTarget, int _duration, int _p3, int _p4, int _p5)
@@ -251,7 +251,7 @@ namespace RedLib
 
         public static int GetActiveVehicleMissionType(int _vehicle)
         {
-            return Function.Call<int>((Hash)0x534AEBA6E5EFBDAB, _vehicle);
+            return Function.Call<int>((Hash)0x534AEBA6E5ED4CAB, _vehicle);
         }
 
         public static void TaskLeaveAnyVehicle(int _ped, int _p1, int _taskFlag)
@@ -295,7 +295,7 @@ namespace RedLib
         /// </summary>
         public static void TaskAimAtCoord(int _ped, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6)
         {
-            Function.Call((Hash)0x4AF1D7386111ED12, _ped, _p1, _p2, _p3, _p4, _p5, _p6);
+            Function.Call((Hash)0x4AF1D73861212F52, _ped, _p1, _p2, _p3, _p4, _p5, _p6);
         }
 
         public static void TaskAimAtEntity(int _ped, int _p1, int _p2, int _p3, int _p4)
@@ -357,7 +357,7 @@ namespace RedLib
 
         public static void TaskEveryoneLeaveVehicleInOrder(int _vehicle, bool _p1)
         {
-            Function.Call((Hash)0x6F1C49F275C032F3, _vehicle, _p1);
+            Function.Call((Hash)0x6F1C49F275BD25B3, _vehicle, _p1);
         }
 
         public static void TaskInvestigate(int _ped, int _p1, int _p2, int _p3, int _p4, int _p5)

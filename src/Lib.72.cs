@@ -30,7 +30,7 @@ namespace RedLib
         {
             // The type argument of Function.Call decides how the native's return value is read.
             // Changing uint to int here would reinterpret the same bits as signed.
-            return Function.Call<uint>((Hash)0x96FD694FE54EF23C, _appNameHash);
+            return Function.Call<uint>((Hash)0x96FD694FE5BE55DC, _appNameHash);
         }
 
         public static void CloseUiappByHash(uint _appNameHash)

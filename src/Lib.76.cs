@@ -39,7 +39,7 @@ namespace RedLib
         /// Swapping damage and radius would still compile and be accepted.
         /// </summary>
         public static void SetVehicleDamage(int _vehicle, float _xOffset, float _yOffset, float _zOffset, float _damage, float _radius, bool _p6) {Function.Call((Hash)0x1d7678f81452bb41, (InputArgument)_vehicle, (InputArgument)_xOffset, (InputArgument)_yOffset, (InputArgument)_zOffset, (InputArgument)_damage, (InputArgument)_radius, (InputArgument)_p6);}
-        public static float GetVehicleEngineHealth(int _vehicle) { return Function.Call<float>((Hash)0x90dbffac43a2de41, (InputArgument)_vehicle); }
+        public static float GetVehicleEngineHealth(int _vehicle) { return Function.Call<float>((Hash)0x90dbffac43b22081, (InputArgument)_vehicle); }
         public static void SetVehicleEngineHealth(int _vehicle, float _health) {Function.Call((Hash)0x8bdc5b998b4654ef, (InputArgument)_vehicle, (InputArgument)_health);}
         public static float GetVehiclePetrolTankHealth(int _vehicle) { return Function.Call<float>((Hash)0x1e5a9b356d5098be, (InputArgument)_vehicle); }
         public static void SetVehiclePetrolTankHealth(int _vehicle, float _health) {Function.Call((Hash)0x6ab2918ee3bec94c, (InputArgument)_vehicle, (InputArgument)_health);}

@@ -62,7 +62,7 @@ namespace RedLib
         /// Returns the native's bool result; callers can check it instead of assuming the mount was
         /// harnessed.
         /// </summary>
-        public static bool AttachDraftVehicleHarnessPed(int _mount, int _draft, int _harnessId) => Function.Call<bool>((Hash)0x316CDB5DC29B2510, _mount, _draft, _harnessId);
+        public static bool AttachDraftVehicleHarnessPed(int _mount, int _draft, int _harnessId) => Function.Call<bool>((Hash)0x316CDB5B6E8F4110, _mount, _draft, _harnessId);
 
         /// <summary>
         /// Detaches by harness slot; DetachDraftVehicleHarnessPed below detaches by ped handle
@@ -70,7 +70,7 @@ namespace RedLib
         /// </summary>
         public static bool DetachDraftVehicleHarnessFromIndex(int _draft, int _harnessId) => Function.Call<bool>((Hash)0x4402960666000E62, _draft, _harnessId);
 
-        public static bool DetachDraftVehicleHarnessPed(int _draft, int _ped) => Function.Call<bool>((Hash)0xB36D3DDE34BEAE60, _draft, _ped);
+        public static bool DetachDraftVehicleHarnessPed(int _draft, int _ped) => Function.Call<bool>((Hash)0xB36D3EC70963BE60, _draft, _ped);
 
         public static void Hash_0x0f7f603bde08c4d3(int _p0) => Function.Call((Hash)0x0F7F603BDE08C4D3, _p0);
 
@@ -78,7 +78,7 @@ namespace RedLib
         /// Takes an unsigned model hash rather than a vehicle handle, so it can be asked before any
         /// vehicle of that model exists.
         /// </summary>
-        public static int GetNumDraftVehicleHarnessPed(uint _modelHash) => Function.Call<int>((Hash)0x5B1A27A3ED8CE451, _modelHash);
+        public static int GetNumDraftVehicleHarnessPed(uint _modelHash) => Function.Call<int>((Hash)0x5B1A26BB18E7D451, _modelHash);
 
         /// <summary>
         /// The position is passed as three separate floats rather than a Vector3, and the result is

@@ -479,7 +479,7 @@ namespace RedLib
         /// </summary>
         public static int DatadictGetType(int _objectData, string _key)
         {
-            return Function.Call<int>((Hash)0x92E11E3CA4C7CA08, _objectData, _key);
+            return Function.Call<int>((Hash)0x92E11E3CA4C7CDF0, _objectData, _key);
         }
 
         public static void Hash_0xbc0df006a4952c68(int _p0, int _p1, int _p2)

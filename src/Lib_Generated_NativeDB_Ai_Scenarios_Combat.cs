@@ -320,7 +320,7 @@ namespace RedLib
         /// </summary>
         public static void TaskReviveTarget(Int32 _ped, Int32 _reviver, UInt32 _tool)
         {
-            Function.Call((Hash)0x35607621E0B97AAD, _ped, _reviver, _tool);
+            Function.Call((Hash)0x356088527D9EBAAD, _ped, _reviver, _tool);
         }
 
         //============================================================================================================//
