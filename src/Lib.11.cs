@@ -8,7 +8,7 @@ namespace RedLib
 	/// class holds no state, so calls are independent and ordering between them is up to the
 	/// caller.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		/// <summary>
 		/// The entity, amount, second entity and weapon hash are passed in that order. The native

@@ -7,7 +7,7 @@ namespace RedLib {
 	/// Function.Call under a fixed hash, so argument order and count must match the native exactly
 	/// or the call reads the wrong values.
 	/// </summary>
-	public class Lib {
+	public partial class Lib {
 		/// <summary>
 		/// Methods named Hash_ plus a hex value call the native with that same hash; keep the name
 		/// and the cast value in step when editing.

@@ -5,7 +5,7 @@ namespace RedLib
 	/// are forwarded exactly as declared, so reordering parameters changes which native slot each
 	/// value lands in.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		public static void Hash_0xfa821997794f48e7(int _p0, int _p1, int _p2)
 		{

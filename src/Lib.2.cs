@@ -5,7 +5,7 @@ namespace RedLib
     /// 64-bit hash cast to Native.Hash; changing the argument order or count changes what the
     /// native receives, since nothing here checks them.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
     /// <summary>
     /// Returns whatever bool the native reports for this scene; the class adds no meaning to it.

@@ -9,7 +9,7 @@ namespace RedLib
 	/// Function.Call and does no validation, so out-of-range handles or values go straight to the
 	/// native.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		public static void UiPromptSetHoldIndefinitelyMode(int _prompt)
 		{

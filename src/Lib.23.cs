@@ -8,7 +8,7 @@ namespace RedLib
     /// its result; nothing is checked, cached or converted here, so ranges, ownership and failure
     /// behaviour are those of the native alone.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static bool ItemdatabaseFilloutTagData(int _p0, int _p1, int _p2, int _p3) => Function.Call<bool>(Hash._0x5A11D6EEA17165B0, _p0, _p1, _p2, _p3);
 

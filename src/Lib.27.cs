@@ -8,7 +8,7 @@ namespace RedLib
 	/// that native's hash. Nothing here checks, clamps or converts arguments; they reach the engine
 	/// exactly as given.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		/// <summary>
 		/// 0xB909149F2BB5F6DA

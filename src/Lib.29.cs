@@ -8,7 +8,7 @@ namespace RedLib
 	/// argument order and types must match that native's signature exactly; a wrong type or count
 	/// is not caught at compile time.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		/// <summary>
 		/// Methods named Hash_ plus a hex value carry the same value as the native hash they call,

@@ -9,7 +9,7 @@ namespace RedLib
 	/// the 64-bit hash cast to Hash. Reordering parameters changes which native argument receives
 	/// which value.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		/// <summary>
 		/// The result type comes from the generic argument of Function.Call. Changing &lt;bool&gt;

@@ -7,7 +7,7 @@ namespace RedLib
     /// chosen by the 64-bit constant cast to Hash. The class keeps no state, so calls are
     /// independent apart from whatever the engine itself remembers between them.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// The generic type argument of Function.Call sets how the engine's return value is read.

@@ -8,7 +8,7 @@ namespace RedLib
     /// <summary>
     /// Red Dead Redemption 2 client side script developers library.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Return true if a rayfire map object with the specified handle exists.

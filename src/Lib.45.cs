@@ -9,7 +9,7 @@ namespace RedLib
     /// declared order, to the engine native named by the 64-bit hash. Nothing is validated or
     /// converted on the way. Character and entity handles are plain ints.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void SetPedDefensiveSphereAttachedToEntity(int _ped, int _entity, float _x, float _y, float _z, float _radius, int _p6, bool _p7)
 			{

@@ -8,7 +8,7 @@ namespace RedLib
     /// to the native named by the 64-bit hash, so argument order and types must match the native
     /// signature exactly or the call reads garbage.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Hashes with the top bit set are written as negative long literals and cast under

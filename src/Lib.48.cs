@@ -8,7 +8,7 @@ namespace RedLib
     /// unchanged, in the same order, to Function.Call and returns whatever the engine returns, with
     /// no validation or caching here.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static bool ForcePedMotionState(int _ped, uint _motionStateHash, bool _p2, int _p3, bool _p4)
         {

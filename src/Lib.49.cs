@@ -7,7 +7,7 @@ namespace RedLib
     /// Static wrappers over engine natives; each passes its arguments to Function.Call in declared
     /// order, so reordering parameters changes what the engine receives.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static bool GetLootingFlag(int _ped, int _lootFlag)
         {

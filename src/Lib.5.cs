@@ -10,7 +10,7 @@ namespace RedLib
     /// input or keeps state, so null strings, zero handles and out-of-range values all reach the
     /// engine as given.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Methods named after an identifier repeat the same hex value they pass to Function.Call.

@@ -13,7 +13,7 @@ namespace RedLib
     /// null strings, and the native's return value comes back unchanged, so callers own validation
     /// and any error handling.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         #region Ped
 

@@ -10,7 +10,7 @@ namespace RedLib
     /// what the native expects. Methods named Hash_0x... carry only the native's hash, and their
     /// _pN parameters are positional.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// The hash literal is above the signed 64-bit range, so the cast to Hash needs unchecked

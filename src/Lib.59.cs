@@ -7,7 +7,7 @@ namespace RedLib
     /// returns the native's result unchanged. No wrapper checks its arguments, so the engine alone
     /// decides what happens on zero, invalid handles or unknown hashes.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void Hash_0x4f0d2256aae94eda(int _p0)
         {

@@ -10,7 +10,7 @@ namespace RedLib
 	/// order shown, to the native named by the hash cast to Hash. No method adds checks, caching or
 	/// state, so the caller must meet every precondition the native has.
 	/// </summary>
-	public class Lib
+	public partial class Lib
 	{
 		/// <summary>
 		/// Arguments go through positionally, so their order and types must match the native's

@@ -9,7 +9,7 @@ namespace RedLib
     /// unchanged and in the same order, with no checks. Null, zero and out-of-range values go
     /// straight to the engine, and whatever the engine does with them is what callers get.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void RemovePtfxAsset()
         {

@@ -7,7 +7,7 @@ namespace RedLib
     /// and hands its arguments to Function.Call unchanged, in the same order. There is no null,
     /// range or handle check here, so each caller must pass whatever the native itself accepts.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Hash: 0xD01015C7316AE176

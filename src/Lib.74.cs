@@ -7,7 +7,7 @@ namespace RedLib
     /// order listed, to Function.Call with a fixed 64-bit native hash; nothing is validated, cached
     /// or converted here, so range and null rules are whatever the engine applies.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void SetBoatLowLodAnchorDistance(int _vehicle, float _value)
         {

@@ -9,7 +9,7 @@ namespace RedLib
     /// changing a constant silently calls a different function. Handles are plain ints and are
     /// never checked here, so a stale or zero handle goes straight to the native.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void SetVehicleCanBeUsedByFleeingPeds(int _vehicle, bool _toggle) =>
             Function.Call((Hash)0xE42952510F84AFDB, _vehicle, _toggle);

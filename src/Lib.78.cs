@@ -13,7 +13,7 @@ namespace RedLib
     /// arguments or results. Handles, player ids and flags go to the engine exactly as given, and
     /// the engine's own rules decide what an invalid value does.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Useful for scripted mounts that randomly spawn animals to pull a carraige etc.

@@ -6,7 +6,7 @@ namespace RedLib {
     /// the argument array is passed in the order it is written. Changing either the constant or the
     /// order calls a different native, or the same one with its parameters swapped.
     /// </summary>
-    public class Lib {
+    public partial class Lib {
         public static bool Hash_0xf252a85b8f3f8c58(uint _weaponCollection, uint _dualwieldVariant) {
             ulong hash = 17461203816467631192L;
             // These casts convert a value to its own type, so they change nothing. The value

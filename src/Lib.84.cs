@@ -9,7 +9,7 @@ namespace RedLib
     /// the numeric hash cast to Hash, and convert the result to the declared return type. No method
     /// checks arguments or caches results, so every call goes to the engine.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static string GetPasswordHash(string _password)
         {

@@ -7,7 +7,7 @@ namespace RedLib {
     /// one engine native named by a 32-bit hash cast to Hash. Nothing is checked here, so zero,
     /// stale or out-of-range handles, indices and null strings reach the engine exactly as given.
     /// </summary>
-    public class Lib {
+    public partial class Lib {
         public static float GetVehicleWheelTireColliderWidth(int _vehicle, int _wheelIndex) {
             // The generic argument of Function.Call decides how the native's result is read.
             // Changing float to another type here would reinterpret the value rather than convert

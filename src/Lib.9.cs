@@ -7,7 +7,7 @@ namespace RedLib
     /// Static pass-through wrappers: each method forwards its arguments unchanged to one engine
     /// native, chosen by the 64-bit hash cast to Hash, and returns the result without checking it.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         public static void DatabindingInsertUiItemToListFromContextHashAlias(int _p0, int _index, uint _p2, int _p3)
         {

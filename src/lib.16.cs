@@ -8,7 +8,7 @@ namespace RedLib
     /// declared order to Function.Call under a fixed 64-bit hash; no method checks its arguments,
     /// so ranges, null strings and bad handles reach the engine as given.
     /// </summary>
-    public class Lib
+    public partial class Lib
     {
         /// <summary>
         /// Members named Hash_ plus an identifier wrap natives that have no descriptive name here.
