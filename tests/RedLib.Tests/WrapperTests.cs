@@ -23,7 +23,7 @@ namespace RedLib.Tests
             || VectorOverloads.Contains(_method.Name) && _method.GetParameters().All(p => p.ParameterType == typeof(Vector3));
 
         /// <summary>A value for the parameter at _index, told apart from the other parameters' values.</summary>
-        static object Argument(Type _type, int _index)
+        internal static object Argument(Type _type, int _index)
         {
             if (_type == typeof(int)) return 1000 + _index;
             if (_type == typeof(uint)) return 3000000000u + (uint)_index;
