@@ -2,6 +2,7 @@
 // here, so it computes no native: it records each call, and Call<T> answers with the value that a
 // caller set in Results for that hash, else default(T). In the game the client's own
 // CitizenFX.Core.dll takes this file's place and the engine runs the native.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -19,7 +20,9 @@ namespace CitizenFX.Core.Native
             Arguments = arguments;
         }
 
-        public override string ToString() => $"{Hash}({string.Join(", ", Arguments)})";
+        /// <summary>The hash by its name where Hash has one, else in hex, then the arguments.</summary>
+        public override string ToString() =>
+            (Enum.IsDefined(typeof(Hash), Hash) ? Hash.ToString() : $"0x{(ulong)Hash:X16}") + $"({string.Join(", ", Arguments)})";
     }
 
     public static class Function
