@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Reflection;
-using CitizenFX.Core.Native;
 using Xunit;
 
 namespace RedLib.Tests
