@@ -21,7 +21,5 @@ namespace CitizenFX.Core.Native
         public static implicit operator InputArgument(bool value) => new InputArgument(value);
         public static implicit operator InputArgument(string value) => new InputArgument(value);
         public static implicit operator InputArgument(Vector3 value) => new InputArgument(value);
-
-        public override string ToString() => Value == null ? "null" : Value.ToString();
     }
 }
