@@ -426,7 +426,7 @@ namespace RedLib
         /// </summary>
         public static void SetHealthRechargeMultiplier(int _ped, int _multiplier)
         {
-            Function.Call((Hash)0xDE1B1907A83A1550, _ped, _multiplier);
+            Function.Call((Hash)0xDE1B1907A83A1550, _ped, (float)_multiplier);
         }
 
         public static float GetHealthRechargeMultiplier(int _ped)
@@ -440,7 +440,7 @@ namespace RedLib
         /// </summary>
         public static void SetStaminaDepletionMultiplier(int _ped, int _multiplier)
         {
-            Function.Call((Hash)0xEF5A3D2285D8924B, _ped, _multiplier);
+            Function.Call((Hash)0xEF5A3D2285D8924B, _ped, (float)_multiplier);
         }
 
         public static float GetStaminaDepletionMultiplier(int _ped)
@@ -454,7 +454,7 @@ namespace RedLib
         /// </summary>
         public static void SetStaminaRechargeMultiplier(int _ped, int _multiplier)
         {
-            Function.Call((Hash)0x345C9F993A8AB4A4, _ped, _multiplier);
+            Function.Call((Hash)0x345C9F993A8AB4A4, _ped, (float)_multiplier);
         }
 
         public static float GetStaminaRechargeMultiplier(int _ped)

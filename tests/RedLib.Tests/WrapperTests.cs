@@ -17,6 +17,9 @@ namespace RedLib.Tests
     {
         static readonly string[] VectorOverloads = { "Vmag", "Vmag2", "Vdist", "Vdist2" };
 
+        /// <summary>The setters that take an int multiplier and send it as the float that the native reads.</summary>
+        static readonly string[] FloatMultipliers = { "SetHealthRechargeMultiplier", "SetStaminaDepletionMultiplier", "SetStaminaRechargeMultiplier" };
+
         /// <summary>The overloads that hand on to another wrapper; the tests below take them.</summary>
         static bool HandsOn(MethodInfo _method) =>
             _method.GetParameters().Any(p => p.ParameterType == typeof(WeatherType) || p.ParameterType == typeof(WeatherVariation))
@@ -74,6 +77,8 @@ namespace RedLib.Tests
             {
                 var arguments = method.GetParameters().Select((p, i) => Argument(p.ParameterType, i)).ToArray();
                 var expected = arguments.Select(a => a is InputArgument input ? input.Value : a).ToArray();
+                if (FloatMultipliers.Contains(method.Name))
+                    expected[1] = (float)(int)expected[1];
                 Function.Results.Clear();
                 Function.Calls.Clear();
                 method.Invoke(null, arguments);
