@@ -8,65 +8,44 @@ namespace RedLib {
     /// </summary>
     public partial class Lib {
         public static bool Hash_0xf252a85b8f3f8c58(uint _weaponCollection, uint _dualwieldVariant) {
-            ulong hash = 17461203816467631192L;
-            // These casts convert a value to its own type, so they change nothing. The value
-            // passed is exactly the parameter.
-            uint _weaponCollection1 = (uint)_weaponCollection;
-            uint _dualwieldVariant1 = (uint)_dualwieldVariant;
             // Function.Call<bool> converts the native's return value into a C# bool. The engine
             // decides the result; this wrapper adds no checks on the two hashes.
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponCollection1, (CitizenFX.Core.Native.InputArgument)_dualwieldVariant1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)17461203816467631192L, new CitizenFX.Core.Native.InputArgument[] { _weaponCollection, _dualwieldVariant });
         }
 
         public static uint Hash_0x9eefd670f10656d7(uint _weaponCollection, uint _weaponGroup) {
-            ulong hash = 11452608157994866391L;
-            uint _weaponCollection1 = (uint)_weaponCollection;
-            uint _weaponGroup1 = (uint)_weaponGroup;
             // The uint returned here comes back as the engine gave it. No range or zero check is
             // made before it reaches the caller.
-            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponCollection1, (CitizenFX.Core.Native.InputArgument)_weaponGroup1 });
+            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)11452608157994866391L, new CitizenFX.Core.Native.InputArgument[] { _weaponCollection, _weaponGroup });
         }
 
         public static int Hash_0xf2f585411e748b9c(int _p0, int _p1) {
-            ulong hash = 17507045641202994076L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
             // Both arguments are passed as raw ints in the order _p0 then _p1. Swapping them
             // changes what the native receives.
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)17507045641202994076L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int GetWeaponClipSize(uint _weaponHash) {
-            ulong hash = 15237098984597315522L;
-            uint _weaponHash1 = (uint)_weaponHash;
             // The clip size comes straight from the native. Nothing here substitutes a default for
             // a weapon hash the engine does not recognise.
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)15237098984597315522L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static void Hash_0xa769d753922b031b(int _p0, int _p1, int _p2) {
-            ulong hash = 12063409830823133979L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            int _p21 = (int)_p2;
             // This void overload of Function.Call drops any value the native returns. Only the
             // native's side effect matters.
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11, (CitizenFX.Core.Native.InputArgument)_p21 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)12063409830823133979L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1, _p2 });
         }
 
         public static void Hash_0xc5899c4cd2e2495d(int _p0) {
-            ulong hash = 14234079951050656093L;
-            int _p01 = (int)_p0;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)14234079951050656093L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         /// <summary>
         /// A read with no side effect, using the same ped handle type as SetAllowDualWield below.
         /// </summary>
         public static bool GetAllowDualWield(int _ped) {
-            ulong hash = 10487072351364089218L;
-            int _ped1 = (int)_ped;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)10487072351364089218L, new CitizenFX.Core.Native.InputArgument[] { _ped });
         }
 
         /// <summary>
@@ -74,10 +53,7 @@ namespace RedLib {
         /// be kept.
         /// </summary>
         public static void SetAllowDualWield(int _ped, bool _allow) {
-            ulong hash = 9491570473897847738L;
-            int _ped1 = (int)_ped;
-            bool _allow1 = (bool)_allow;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_allow1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)9491570473897847738L, new CitizenFX.Core.Native.InputArgument[] { _ped, _allow });
         }
 
         /// <summary>
@@ -85,10 +61,7 @@ namespace RedLib {
         /// conversion.
         /// </summary>
         public static bool Hash_0x44c8f4908f1b2622(int _ped, uint _ammoHash) {
-            ulong hash = 4956480291634619938L;
-            int _ped1 = (int)_ped;
-            uint _ammoHash1 = (uint)_ammoHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)4956480291634619938L, new CitizenFX.Core.Native.InputArgument[] { _ped, _ammoHash });
         }
 
         /// <summary>
@@ -96,69 +69,47 @@ namespace RedLib {
         /// unchanged. They differ only in the native constant they use.
         /// </summary>
         public static bool IsWeaponKnife(uint _weaponHash) {
-            ulong hash = 8731985959917263193L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)8731985959917263193L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponRevolver(uint _weaponHash) {
-            ulong hash = 13984505670112785083L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)13984505670112785083L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponPistol(uint _weaponHash) {
-            ulong hash = 15980547593754041014L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)15980547593754041014L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponRepeater(uint _weaponHash) {
-            ulong hash = 15974927098149040440L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)15974927098149040440L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponRifle(uint _weaponHash) {
-            ulong hash = 757222093828899872L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)757222093828899872L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponShotgun(uint _weaponHash) {
-            ulong hash = 14362971071279175125L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)14362971071279175125L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponSniper(uint _weaponHash) {
-            ulong hash = 7698451975163376357L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)7698451975163376357L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponMeleeWeapon(uint _weaponHash) {
-            ulong hash = 10778103317702656218L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)10778103317702656218L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponThrowable(uint _weaponHash) {
-            ulong hash = 3523997899062673937L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)3523997899062673937L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponLasso(uint _weaponHash) {
-            ulong hash = 7948319538139802605L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)7948319538139802605L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponBinoculars(uint _weaponHash) {
-            ulong hash = 14434919775679369951L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)14434919775679369951L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         /// <summary>
@@ -166,33 +117,23 @@ namespace RedLib {
         /// checks above, so the results are not combined here.
         /// </summary>
         public static bool IsWeaponAGun(uint _weaponHash) {
-            ulong hash = 8096313897301948765L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)8096313897301948765L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponTwoHanded(uint _weaponHash) {
-            ulong hash = 384751910314548481L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)384751910314548481L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponOneHanded(uint _weaponHash) {
-            ulong hash = 15660703537551833607L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)15660703537551833607L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static bool IsWeaponSilent(uint _weaponHash) {
-            ulong hash = 6343843210929358891L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)6343843210929358891L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static int Hash_0xea522f991e120d45(int _p0) {
-            ulong hash = 16884610287646412101L;
-            int _p01 = (int)_p0;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)16884610287646412101L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         /// <summary>
@@ -200,15 +141,11 @@ namespace RedLib {
         /// cannot stand in for the other.
         /// </summary>
         public static bool IsAmmoSilent(uint _ammoHash) {
-            ulong hash = 15169931943002146606L;
-            uint _ammoHash1 = (uint)_ammoHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)15169931943002146606L, new CitizenFX.Core.Native.InputArgument[] { _ammoHash });
         }
 
         public static bool IsAmmoSilent2(uint _ammoHash) {
-            ulong hash = 9149850273896252552L;
-            uint _ammoHash1 = (uint)_ammoHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)9149850273896252552L, new CitizenFX.Core.Native.InputArgument[] { _ammoHash });
         }
 
         /// <summary>
@@ -216,51 +153,31 @@ namespace RedLib {
         /// same for every instance of that type.
         /// </summary>
         public static bool ShouldWeaponBeDiscardedWhenSwapped(uint _weaponHash) {
-            ulong hash = 3207443825947909437L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)3207443825947909437L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         public static int Hash_0x5b235f24472f2c3b(int _p0, int _p1) {
-            ulong hash = 6567197291054050363L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)6567197291054050363L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int Hash_0xbfca7afabf9d7967(int _p0, int _p1) {
-            ulong hash = 13819993623914969447L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)13819993623914969447L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int Hash_0x495a04caec263af8(int _p0, int _p1) {
-            ulong hash = 5285542382264531704L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)5285542382264531704L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int Hash_0x95ca12e2c68043e5(int _p0, int _p1) {
-            ulong hash = 10793460222149018597L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)10793460222149018597L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int Hash_0xabc18a28bad4b46f(int _p0, int _p1) {
-            ulong hash = 12376325158528660591L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)12376325158528660591L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static int Hash_0x80bb243789008a82(int _p0, int _p1) {
-            ulong hash = 9276047678439983746L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)9276047678439983746L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -268,9 +185,7 @@ namespace RedLib {
         /// handle, not a weapon hash. Passing a hash here would be read as an entity handle.
         /// </summary>
         public static float GetWeaponDamage(int _weaponObject) {
-            ulong hash = 10394593631837305207L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)10394593631837305207L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         /// <summary>
@@ -278,17 +193,11 @@ namespace RedLib {
         /// _p2 is forwarded after the level, unchanged.
         /// </summary>
         public static void SetWeaponDamage(int _weaponObject, float _level, bool _p2) {
-            ulong hash = 16294129082621380923L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _level1 = (float)_level;
-            bool _p21 = (bool)_p2;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_level1, (CitizenFX.Core.Native.InputArgument)_p21 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)16294129082621380923L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _level, _p2 });
         }
 
         public static float GetWeaponDirt(int _weaponObject) {
-            ulong hash = 9299523016850046548L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)9299523016850046548L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         /// <summary>
@@ -296,38 +205,25 @@ namespace RedLib {
         /// match.
         /// </summary>
         public static void SetWeaponDirt(int _weaponObject, float _level, bool _p2) {
-            ulong hash = 9308067546052344136L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _level1 = (float)_level;
-            bool _p21 = (bool)_p2;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_level1, (CitizenFX.Core.Native.InputArgument)_p21 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)9308067546052344136L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _level, _p2 });
         }
 
         public static float GetWeaponSoot(int _weaponObject) {
-            ulong hash = 5473685029051070051L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)5473685029051070051L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         /// <summary>
         /// Same layout as the dirt and damage setters. Only the native constant differs.
         /// </summary>
         public static void SetWeaponSoot(int _weaponObject, float _level, bool _p2) {
-            ulong hash = 12245088173551377239L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _level1 = (float)_level;
-            bool _p21 = (bool)_p2;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_level1, (CitizenFX.Core.Native.InputArgument)_p21 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)12245088173551377239L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _level, _p2 });
         }
 
         /// <summary>
         /// This takes two arguments, unlike the level setters, which take a trailing bool.
         /// </summary>
         public static void SetWeaponLevelThreshold(int _weaponObject, float _threshold) {
-            ulong hash = 15278214330764053295L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _threshold1 = (float)_threshold;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_threshold1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)15278214330764053295L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _threshold });
         }
 
         /// <summary>
@@ -335,25 +231,18 @@ namespace RedLib {
         /// SetWeaponDegradation is read back here, not through the permanent getter.
         /// </summary>
         public static float GetWeaponDegradation(int _weaponObject) {
-            ulong hash = 970773150609040951L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)970773150609040951L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         public static float GetWeaponPermanentDegradation(int _weaponObject) {
-            ulong hash = 15379334451983507194L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)15379334451983507194L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         /// <summary>
         /// The setter takes no trailing bool, unlike the dirt and soot setters.
         /// </summary>
         public static void SetWeaponDegradation(int _weaponObject, float _level) {
-            ulong hash = 12080200706282608697L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _level1 = (float)_level;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_level1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)12080200706282608697L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _level });
         }
 
         /// <summary>
@@ -361,37 +250,26 @@ namespace RedLib {
         /// engine ties it to, not one weapon.
         /// </summary>
         public static void ListenProjectileHitEvents(bool _listen) {
-            ulong hash = 15734802133156214228L;
-            bool _listen1 = (bool)_listen;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_listen1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)15734802133156214228L, new CitizenFX.Core.Native.InputArgument[] { _listen });
         }
 
         public static float GetWeaponScale(int _weaponObject) {
-            ulong hash = 2452294275520632356L;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)2452294275520632356L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject });
         }
 
         /// <summary>
         /// The scale is forwarded as given. Zero or negative values are not filtered here.
         /// </summary>
         public static void SetWeaponScale(int _weaponObject, float _scale) {
-            ulong hash = 14074956994032069044L;
-            int _weaponObject1 = (int)_weaponObject;
-            float _scale1 = (float)_scale;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponObject1, (CitizenFX.Core.Native.InputArgument)_scale1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)14074956994032069044L, new CitizenFX.Core.Native.InputArgument[] { _weaponObject, _scale });
         }
 
         public static int Hash_0x58425fca3d3a2d15(int _p0) {
-            ulong hash = 6359750946015816981L;
-            int _p01 = (int)_p0;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)6359750946015816981L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         public static int Hash_0xec97101a8f311282(int _p0) {
-            ulong hash = 17048112620691853954L;
-            int _p01 = (int)_p0;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)17048112620691853954L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         /// <summary>
@@ -399,10 +277,7 @@ namespace RedLib {
         /// weapon GUID in the same position, so the two are not interchangeable.
         /// </summary>
         public static uint GetCurrentPedWeaponAmmoType(int _ped, int _weaponObject) {
-            ulong hash = 9113906463975140883L;
-            int _ped1 = (int)_ped;
-            int _weaponObject1 = (int)_weaponObject;
-            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponObject1 });
+            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)9113906463975140883L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponObject });
         }
 
         /// <summary>
@@ -410,10 +285,7 @@ namespace RedLib {
         /// pass through unchanged.
         /// </summary>
         public static uint GetCurrentAmmoTypeFromGuid(int _ped, int _weaponGuid) {
-            ulong hash = 12654295242671314598L;
-            int _ped1 = (int)_ped;
-            int _weaponGuid1 = (int)_weaponGuid;
-            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponGuid1 });
+            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)12654295242671314598L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponGuid });
         }
 
         /// <summary>
@@ -421,10 +293,7 @@ namespace RedLib {
         /// pairing before calling SetAmmoTypeForPedWeapon.
         /// </summary>
         public static bool IsAmmoTypeValidForWeapon(uint _weaponHash, uint _ammoHash) {
-            ulong hash = 14227074089021732361L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            uint _ammoHash1 = (uint)_ammoHash;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)14227074089021732361L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash, _ammoHash });
         }
 
         /// <summary>
@@ -432,18 +301,11 @@ namespace RedLib {
         /// still compile but would call the native wrongly.
         /// </summary>
         public static void SetAmmoTypeForPedWeapon(int _ped, uint _weaponHash, uint _ammoHash) {
-            ulong hash = 14743733580122829794L;
-            int _ped1 = (int)_ped;
-            uint _weaponHash1 = (uint)_weaponHash;
-            uint _ammoHash1 = (uint)_ammoHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponHash1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)14743733580122829794L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponHash, _ammoHash });
         }
 
         public static void Hash_0x183ce355115b6e75(int _p0, int _p1) {
-            ulong hash = 1746520710015839861L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)1746520710015839861L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -451,11 +313,7 @@ namespace RedLib {
         /// position.
         /// </summary>
         public static void SetAmmoTypeForPedWeaponInventory(int _ped, int _weaponInventoryUid, uint _ammoHash) {
-            ulong hash = 16997828885410479055L;
-            int _ped1 = (int)_ped;
-            int _weaponInventoryUid1 = (int)_weaponInventoryUid;
-            uint _ammoHash1 = (uint)_ammoHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponInventoryUid1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)16997828885410479055L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponInventoryUid, _ammoHash });
         }
 
         /// <summary>
@@ -463,25 +321,15 @@ namespace RedLib {
         /// hash.
         /// </summary>
         public static void DisableAmmoTypeForPedWeapon(int _ped, uint _weaponHash, uint _ammoHash) {
-            ulong hash = 17354384694510720885L;
-            int _ped1 = (int)_ped;
-            uint _weaponHash1 = (uint)_weaponHash;
-            uint _ammoHash1 = (uint)_ammoHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponHash1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)17354384694510720885L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponHash, _ammoHash });
         }
 
         public static void DisableAmmoTypeForPed(int _ped, uint _ammoHash) {
-            ulong hash = 12275214033053251715L;
-            int _ped1 = (int)_ped;
-            uint _ammoHash1 = (uint)_ammoHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)12275214033053251715L, new CitizenFX.Core.Native.InputArgument[] { _ped, _ammoHash });
         }
 
         public static void Hash_0xd63b4ba3a02a99e0(int _p0, int _p1) {
-            ulong hash = 15437015313881405920L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)15437015313881405920L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -489,11 +337,7 @@ namespace RedLib {
         /// argument triple.
         /// </summary>
         public static void EnableAmmoTypeForPedWeapon(int _ped, uint _weaponHash, uint _ammoHash) {
-            ulong hash = 2592841574291831233L;
-            int _ped1 = (int)_ped;
-            uint _weaponHash1 = (uint)_weaponHash;
-            uint _ammoHash1 = (uint)_ammoHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponHash1, (CitizenFX.Core.Native.InputArgument)_ammoHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)2592841574291831233L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponHash, _ammoHash });
         }
 
         /// <summary>
@@ -501,37 +345,23 @@ namespace RedLib {
         /// whatever it is named.
         /// </summary>
         public static void EnableAmmoTypeForPed(int _ped, uint _weaponHash) {
-            ulong hash = 4286152548721490763L;
-            int _ped1 = (int)_ped;
-            uint _weaponHash1 = (uint)_weaponHash;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)4286152548721490763L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponHash });
         }
 
         public static void Hash_0x404514d231db27a0(int _p0, int _p1) {
-            ulong hash = 4631130684832556960L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)4631130684832556960L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static void Hash_0xd53846b9c931c181(int _p0, int _p1, int _p2) {
-            ulong hash = 15364107892532822401L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            int _p21 = (int)_p2;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11, (CitizenFX.Core.Native.InputArgument)_p21 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)15364107892532822401L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1, _p2 });
         }
 
         public static void Hash_0x000fa7a4a8443af7(int _p0) {
-            ulong hash = 4406450290178807L;
-            int _p01 = (int)_p0;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)4406450290178807L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         public static void Hash_0xecbb26529a737ef6(int _p0) {
-            ulong hash = 17058270149816319734L;
-            int _p01 = (int)_p0;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)17058270149816319734L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         /// <summary>
@@ -539,17 +369,11 @@ namespace RedLib {
         /// the native yields for that point.
         /// </summary>
         public static int GetWeaponAttachPoint(int _ped, int _attachPoint) {
-            ulong hash = 14615586600596409636L;
-            int _ped1 = (int)_ped;
-            int _attachPoint1 = (int)_attachPoint;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_attachPoint1 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)14615586600596409636L, new CitizenFX.Core.Native.InputArgument[] { _ped, _attachPoint });
         }
 
         public static int Hash_0x4823f13a21f51964(int _p0, int _p1) {
-            ulong hash = 5198263626895792484L;
-            int _p01 = (int)_p0;
-            int _p11 = (int)_p1;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)5198263626895792484L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -557,14 +381,7 @@ namespace RedLib {
         /// the native, not by this wrapper.
         /// </summary>
         public static void SetCurrentPedWeaponByGuid(int _ped, int _weaponUid, bool _p2, bool _p3, bool _p4, bool _p5) {
-            ulong hash = 1367851831020458552L;
-            int _ped1 = (int)_ped;
-            int _weaponUid1 = (int)_weaponUid;
-            bool _p21 = (bool)_p2;
-            bool _p31 = (bool)_p3;
-            bool _p41 = (bool)_p4;
-            bool _p51 = (bool)_p5;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_weaponUid1, (CitizenFX.Core.Native.InputArgument)_p21, (CitizenFX.Core.Native.InputArgument)_p31, (CitizenFX.Core.Native.InputArgument)_p41, (CitizenFX.Core.Native.InputArgument)_p51 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)1367851831020458552L, new CitizenFX.Core.Native.InputArgument[] { _ped, _weaponUid, _p2, _p3, _p4, _p5 });
         }
 
         /// <summary>
@@ -572,11 +389,7 @@ namespace RedLib {
         /// weapon lands in.
         /// </summary>
         public static void SetPlayerPedQuickSwapWeaponByGuid(int _ped, int _guidPrimary, int _guidSecondary) {
-            ulong hash = 17014465089951225540L;
-            int _ped1 = (int)_ped;
-            int _guidPrimary1 = (int)_guidPrimary;
-            int _guidSecondary1 = (int)_guidSecondary;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_guidPrimary1, (CitizenFX.Core.Native.InputArgument)_guidSecondary1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)17014465089951225540L, new CitizenFX.Core.Native.InputArgument[] { _ped, _guidPrimary, _guidSecondary });
         }
 
         /// <summary>
@@ -584,23 +397,15 @@ namespace RedLib {
         /// the caller.
         /// </summary>
         public static void GetPlayerPedQuickSwapWeaponByGuid(int _ped, int _guidPrimary, int _guidSecondary) {
-            ulong hash = 13251043681903298530L;
-            int _ped1 = (int)_ped;
-            int _guidPrimary1 = (int)_guidPrimary;
-            int _guidSecondary1 = (int)_guidSecondary;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_guidPrimary1, (CitizenFX.Core.Native.InputArgument)_guidSecondary1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)13251043681903298530L, new CitizenFX.Core.Native.InputArgument[] { _ped, _guidPrimary, _guidSecondary });
         }
 
         public static bool Hash_0x0de0944eccb3df5d(int _p0) {
-            ulong hash = 999962183438950237L;
-            int _p01 = (int)_p0;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)999962183438950237L, new CitizenFX.Core.Native.InputArgument[] { _p0 });
         }
 
         public static int Hash_0x46d42883e873c1d7(int _ped) {
-            ulong hash = 5103748824723341783L;
-            int _ped1 = (int)_ped;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)5103748824723341783L, new CitizenFX.Core.Native.InputArgument[] { _ped });
         }
 
         /// <summary>
@@ -608,16 +413,11 @@ namespace RedLib {
         /// opposite question.
         /// </summary>
         public static bool IsTargetPedConstrainedByPedUsingBolas(int _ped, int _targetPed) {
-            ulong hash = 10182907255631615301L;
-            int _ped1 = (int)_ped;
-            int _targetPed1 = (int)_targetPed;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_ped1, (CitizenFX.Core.Native.InputArgument)_targetPed1 });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)10182907255631615301L, new CitizenFX.Core.Native.InputArgument[] { _ped, _targetPed });
         }
 
         public static int Hash_0x65dc4ac5b96614cb(uint _weaponHash) {
-            ulong hash = 7339823705786553547L;
-            uint _weaponHash1 = (uint)_weaponHash;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_weaponHash1 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)7339823705786553547L, new CitizenFX.Core.Native.InputArgument[] { _weaponHash });
         }
 
         /// <summary>
@@ -625,12 +425,7 @@ namespace RedLib {
         /// selector. The result is a zone hash as uint.
         /// </summary>
         public static uint GetMapZoneAtCoords(float _x, float _y, float _z, int _type) {
-            ulong hash = 4876712027034393907L;
-            float _x1 = (float)_x;
-            float _y1 = (float)_y;
-            float _z1 = (float)_z;
-            int _type1 = (int)_type;
-            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_x1, (CitizenFX.Core.Native.InputArgument)_y1, (CitizenFX.Core.Native.InputArgument)_z1, (CitizenFX.Core.Native.InputArgument)_type1 });
+            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)4876712027034393907L, new CitizenFX.Core.Native.InputArgument[] { _x, _y, _z, _type });
         }
 
         /// <summary>
@@ -638,25 +433,15 @@ namespace RedLib {
         /// call to that method.
         /// </summary>
         public static uint GetWaterMapZoneAtCoords(float _x, float _y, float _z) {
-            ulong hash = 6604430491077204625L;
-            float _x1 = (float)_x;
-            float _y1 = (float)_y;
-            float _z1 = (float)_z;
-            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_x1, (CitizenFX.Core.Native.InputArgument)_y1, (CitizenFX.Core.Native.InputArgument)_z1 });
+            return CitizenFX.Core.Native.Function.Call<uint>((CitizenFX.Core.Native.Hash)6604430491077204625L, new CitizenFX.Core.Native.InputArgument[] { _x, _y, _z });
         }
 
         public static void Hash_0xb6fd96420c0126a1(uint _p0, bool _p1) {
-            ulong hash = 13185860494424090273L;
-            uint _p01 = (uint)_p0;
-            bool _p11 = (bool)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)13185860494424090273L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         public static void Hash_0x74bcceb233ad95b2(uint _p0, int _p1) {
-            ulong hash = 8411825468787758514L;
-            uint _p01 = (uint)_p0;
-            int _p11 = (int)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)8411825468787758514L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -664,10 +449,7 @@ namespace RedLib {
         /// a null here is not handled in this wrapper.
         /// </summary>
         public static void Hash_0x29c733459a9011eb(uint _p0, string _p1) {
-            ulong hash = 3010431249959358955L;
-            uint _p01 = (uint)_p0;
-            string _p11 = (string)_p1;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_p01, (CitizenFX.Core.Native.InputArgument)_p11 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)3010431249959358955L, new CitizenFX.Core.Native.InputArgument[] { _p0, _p1 });
         }
 
         /// <summary>
@@ -675,13 +457,11 @@ namespace RedLib {
         /// signature requires.
         /// </summary>
         public static bool Hash_0x7af1bb4504ea5ed9() {
-            ulong hash = 8859067847124082393L;
-            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] {  });
+            return CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)8859067847124082393L, new CitizenFX.Core.Native.InputArgument[] {  });
         }
 
         public static void Hash_0xccb4635a071fb62d() {
-            ulong hash = 14750523917862942253L;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] {  });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)14750523917862942253L, new CitizenFX.Core.Native.InputArgument[] {  });
         }
 
         /// <summary>
@@ -689,10 +469,7 @@ namespace RedLib {
         /// same way, cast to Hash.
         /// </summary>
         public static void AddAudioSubmixOutput(int _submixId, int _outputSubmixId) {
-            ulong hash = 2892900621L;
-            int _submixId1 = (int)_submixId;
-            int _outputSubmixId1 = (int)_outputSubmixId;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_submixId1, (CitizenFX.Core.Native.InputArgument)_outputSubmixId1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)2892900621L, new CitizenFX.Core.Native.InputArgument[] { _submixId, _outputSubmixId });
         }
 
         /// <summary>
@@ -700,9 +477,7 @@ namespace RedLib {
         /// refer to this overlay later.
         /// </summary>
         public static int AddMinimapOverlay(string _name) {
-            ulong hash = 1258103961L;
-            string _name1 = (string)_name;
-            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_name1 });
+            return CitizenFX.Core.Native.Function.Call<int>((CitizenFX.Core.Native.Hash)1258103961L, new CitizenFX.Core.Native.InputArgument[] { _name });
         }
 
         /// <summary>
@@ -710,12 +485,7 @@ namespace RedLib {
         /// Swapping a pair reverses the replacement.
         /// </summary>
         public static void AddReplaceTexture(string _origTxd, string _origTxn, string _newTxd, string _newTxn) {
-            ulong hash = 2792329077L;
-            string _origTxd1 = (string)_origTxd;
-            string _origTxn1 = (string)_origTxn;
-            string _newTxd1 = (string)_newTxd;
-            string _newTxn1 = (string)_newTxn;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_origTxd1, (CitizenFX.Core.Native.InputArgument)_origTxn1, (CitizenFX.Core.Native.InputArgument)_newTxd1, (CitizenFX.Core.Native.InputArgument)_newTxn1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)2792329077L, new CitizenFX.Core.Native.InputArgument[] { _origTxd, _origTxn, _newTxd, _newTxn });
         }
 
         /// <summary>
@@ -723,20 +493,14 @@ namespace RedLib {
         /// kind of entry.
         /// </summary>
         public static void AddTextEntry(string _entryKey, string _entryText) {
-            ulong hash = 852099523L;
-            string _entryKey1 = (string)_entryKey;
-            string _entryText1 = (string)_entryText;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_entryKey1, (CitizenFX.Core.Native.InputArgument)_entryText1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)852099523L, new CitizenFX.Core.Native.InputArgument[] { _entryKey, _entryText });
         }
 
         /// <summary>
         /// The key is an already-hashed uint, so no string hashing happens in this wrapper.
         /// </summary>
         public static void AddTextEntryByHash(uint _entryKey, string _entryText) {
-            ulong hash = 681420896L;
-            uint _entryKey1 = (uint)_entryKey;
-            string _entryText1 = (string)_entryText;
-            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)hash, new CitizenFX.Core.Native.InputArgument[] { (CitizenFX.Core.Native.InputArgument)_entryKey1, (CitizenFX.Core.Native.InputArgument)_entryText1 });
+            CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)681420896L, new CitizenFX.Core.Native.InputArgument[] { _entryKey, _entryText });
         }
     }
 }
