@@ -16,7 +16,7 @@ namespace RedLib
             // list, so the compiler does not check count, order or type against the native.
             // Reordering or dropping a parameter here changes what the native receives without any
             // build error.
-            return Function.Call<bool>((Hash)6342219533232326959L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<bool>((Hash)6342219533232326959L, _control, _action);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace RedLib
         {
             // Unlike the just-pressed check, this is meant to fire only after an earlier press,
             // once the action is let go.
-            return Function.Call<bool>((Hash)5834765322530865638L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<bool>((Hash)5834765322530865638L, _control, _action);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace RedLib
             // The unchecked cast lets a negative long constant be converted to Hash. Without it, a
             // constant conversion that overflows the target type is a compile error. Every
             // negative hash literal in this class needs the same wrapper.
-            return Function.Call<int>(unchecked((Hash)(-2783653480577029081L)), (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<int>(unchecked((Hash)(-2783653480577029081L)), _control, _action);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace RedLib
             // Returns a float where GetControlValue returns an int for the same action. The two
             // scales are not interchangeable, so callers should not compare their results
             // directly.
-            return Function.Call<float>(unchecked((Hash)(-1424092350868114077L)), (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<float>(unchecked((Hash)(-1424092350868114077L)), _control, _action);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace RedLib
         {
             // The arguments are the same as GetControlNormal. Only the native that is called
             // differs.
-            return Function.Call<float>((Hash)6594625126775523781L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<float>((Hash)6594625126775523781L, _control, _action);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace RedLib
         {
             // The value is passed through as given, with no clamping to any range here. The bool
             // result comes straight from the native.
-            return Function.Call<bool>(unchecked((Hash)(-1683686107056459682L)), (InputArgument)_control, (InputArgument)_action, (InputArgument)_value);
+            return Function.Call<bool>(unchecked((Hash)(-1683686107056459682L)), _control, _action, _value);
         }
 
         /// <summary>
@@ -83,19 +83,19 @@ namespace RedLib
         public static
           bool IsDisabledControlPressed(int _control, uint _action)
         {
-            return Function.Call<bool>(unchecked((Hash)(-2136817780763624675L)), (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<bool>(unchecked((Hash)(-2136817780763624675L)), _control, _action);
         }
 
         public static
           bool IsDisabledControlJustPressed(int _control, uint _action)
         {
-            return Function.Call<bool>(unchecked((Hash)(-7949142484932065161L)), (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<bool>(unchecked((Hash)(-7949142484932065161L)), _control, _action);
         }
 
         public static
           bool IsDisabledControlJustReleased(int _control, uint _action)
         {
-            return Function.Call<bool>((Hash)3484816125330098959L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<bool>((Hash)3484816125330098959L, _control, _action);
         }
 
         /// <summary>
@@ -104,13 +104,13 @@ namespace RedLib
         public static
          float GetDisabledControlNormal(int _control, uint _action)
         {
-            return Function.Call<float>((Hash)1289816700883198844L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<float>((Hash)1289816700883198844L, _control, _action);
         }
 
         public static
          float GetDisabledControlUnboundNormal(int _control, uint _action)
         {
-            return Function.Call<float>((Hash)5731435981211263739L, (InputArgument)_control, (InputArgument)_action);
+            return Function.Call<float>((Hash)5731435981211263739L, _control, _action);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace RedLib
         {
             // Takes only the control, with no action argument. The int result is passed through
             // unchanged.
-            return Function.Call<int>(unchecked((Hash)(-2895199565866149702L)), (InputArgument)_control);
+            return Function.Call<int>(unchecked((Hash)(-2895199565866149702L)), _control);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace RedLib
         public static
           int GetDisabledControlHowLongAgo(int _control)
         {
-            return Function.Call<int>((Hash)8583294307565945590L, (InputArgument)_control);
+            return Function.Call<int>((Hash)8583294307565945590L, _control);
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace RedLib
         {
             // Takes only the control. Which device counts as keyboard and mouse is decided by the
             // native.
-            return Function.Call<bool>(unchecked((Hash)(-6525200845567248616L)), (InputArgument)_control);
+            return Function.Call<bool>(unchecked((Hash)(-6525200845567248616L)), _control);
         }
 
         /// <summary>
@@ -150,13 +150,13 @@ namespace RedLib
         public static
           int Hash_0x43f35ddb2905d945(int _p0, int _p1)
         {
-            return Function.Call<int>((Hash)4896360415749331269L, (InputArgument)_p0, (InputArgument)_p1);
+            return Function.Call<int>((Hash)4896360415749331269L, _p0, _p1);
         }
 
         public static
           int Hash_0xbd629c1c4f501c80(int _p0)
         {
-            return Function.Call<int>(unchecked((Hash)(-4800102607419859840L)), (InputArgument)_p0);
+            return Function.Call<int>(unchecked((Hash)(-4800102607419859840L)), _p0);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace RedLib
         public static
           bool HaveControlsChanged(int _control)
         {
-            return Function.Call<bool>((Hash)7842900453202695622L, (InputArgument)_control);
+            return Function.Call<bool>((Hash)7842900453202695622L, _control);
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace RedLib
         public static
           void SetControlLightEffectColor(int _control, int _red, int _green, int _blue)
         {
-            Function.Call(unchecked((Hash)(-9038683564057121611L)), (InputArgument)_control, (InputArgument)_red, (InputArgument)_green, (InputArgument)_blue);
+            Function.Call(unchecked((Hash)(-9038683564057121611L)), _control, _red, _green, _blue);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace RedLib
         public static
           void ClearControlLightEffect(int _control)
         {
-            Function.Call(unchecked((Hash)(-3818101475445155827L)), (InputArgument)_control);
+            Function.Call(unchecked((Hash)(-3818101475445155827L)), _control);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace RedLib
         public static
           void SetControlLightEffectFlashingColor(int _control, int _red, int _green, int _blue)
         {
-            Function.Call(unchecked((Hash)(-6604382777122193693L)), (InputArgument)_control, (InputArgument)_red, (InputArgument)_green, (InputArgument)_blue);
+            Function.Call(unchecked((Hash)(-6604382777122193693L)), _control, _red, _green, _blue);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace RedLib
         public static
           void SetControlShake(int _control, int _duration, int _frequency)
         {
-            Function.Call((Hash)5238680789324452053L, (InputArgument)_control, (InputArgument)_duration, (InputArgument)_frequency);
+            Function.Call((Hash)5238680789324452053L, _control, _duration, _frequency);
         }
 
         /// <summary>
@@ -213,13 +213,13 @@ namespace RedLib
         public static
           void SetControlTriggerShake(int _control, int _leftDuration, int _leftFrequency, int _rightDuration, int _rightFrequency)
         {
-            Function.Call((Hash)1500432811139004044L, (InputArgument)_control, (InputArgument)_leftDuration, (InputArgument)_leftFrequency, (InputArgument)_rightDuration, (InputArgument)_rightFrequency);
+            Function.Call((Hash)1500432811139004044L, _control, _leftDuration, _leftFrequency, _rightDuration, _rightFrequency);
         }
 
         public static
           void StopControlShake(int _control)
         {
-            Function.Call((Hash)4089666692606385293L, (InputArgument)_control);
+            Function.Call((Hash)4089666692606385293L, _control);
         }
 
         /// <summary>
@@ -229,13 +229,13 @@ namespace RedLib
         public static
           void SetControlShakeSuppressedId(int _control, int _uniqueId)
         {
-            Function.Call(unchecked((Hash)(-992691813602935288L)), (InputArgument)_control, (InputArgument)_uniqueId);
+            Function.Call(unchecked((Hash)(-992691813602935288L)), _control, _uniqueId);
         }
 
         public static
           void ClearControlShakeSuppressedId(int _control)
         {
-            Function.Call(unchecked((Hash)(-6859267099529139301L)), (InputArgument)_control);
+            Function.Call(unchecked((Hash)(-6859267099529139301L)), _control);
         }
 
         public static
@@ -247,7 +247,7 @@ namespace RedLib
         public static
           void SetInputExclusive(int _control, uint _action)
         {
-            Function.Call(unchecked((Hash)(-1304787262115287631L)), (InputArgument)_control, (InputArgument)_action);
+            Function.Call(unchecked((Hash)(-1304787262115287631L)), _control, _action);
         }
 
         /// <summary>
@@ -257,13 +257,13 @@ namespace RedLib
         public static
           void DisableControlAction(int _control, uint _action, bool _disableRelatedActions)
         {
-            Function.Call(unchecked((Hash)(-100848937243707716L)), (InputArgument)_control, (InputArgument)_action, (InputArgument)_disableRelatedActions);
+            Function.Call(unchecked((Hash)(-100848937243707716L)), _control, _action, _disableRelatedActions);
         }
 
         public static
           void EnableControlAction(int _control, uint _action, bool _enableRelatedActions)
         {
-            Function.Call((Hash)3824154378443735381L, (InputArgument)_control, (InputArgument)_action, (InputArgument)_enableRelatedActions);
+            Function.Call((Hash)3824154378443735381L, _control, _action, _enableRelatedActions);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace RedLib
         public static
           void DisableAllControlActions(int _control)
         {
-            Function.Call((Hash)6866697718202259867L, (InputArgument)_control);
+            Function.Call((Hash)6866697718202259867L, _control);
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace RedLib
         public static
           void Hash_0x5f217bc1190503d8(string _rumbleCurve, float _p1)
         {
-            Function.Call((Hash)6854896177113269208L, (InputArgument)_rumbleCurve, (InputArgument)_p1);
+            Function.Call((Hash)6854896177113269208L, _rumbleCurve, _p1);
         }
 
         public static
@@ -300,7 +300,7 @@ namespace RedLib
         public static
           void Hash_0x52c68e92d6e23add(int _p0)
         {
-            Function.Call((Hash)5964611517820320477L, (InputArgument)_p0);
+            Function.Call((Hash)5964611517820320477L, _p0);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace RedLib
         public static
           void SetRoadsInArea(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7, int _p8)
         {
-            Function.Call(unchecked((Hash)(-4676319523733426194L)), (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8);
+            Function.Call(unchecked((Hash)(-4676319523733426194L)), _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace RedLib
         public static
           void SetRoadsInAngledArea(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7, int _p8, int _p9, int _p10)
         {
-            Function.Call((Hash)1899007354032479065L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8, (InputArgument)_p9, (InputArgument)_p10);
+            Function.Call((Hash)1899007354032479065L, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8, _p9, _p10);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace RedLib
         public static
           void SetRoadsInVolume(int _volume, bool _p1, bool _p2, bool _p3)
         {
-            Function.Call(unchecked((Hash)(-4505394374699518677L)), (InputArgument)_volume, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3);
+            Function.Call(unchecked((Hash)(-4505394374699518677L)), _volume, _p1, _p2, _p3);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace RedLib
         public static
           void ResetRoadsInVolume(int _volume, bool _p1)
         {
-            Function.Call(unchecked((Hash)(-3353367234158114930L)), (InputArgument)_volume, (InputArgument)_p1);
+            Function.Call(unchecked((Hash)(-3353367234158114930L)), _volume, _p1);
         }
 
         /// <summary>
@@ -346,44 +346,44 @@ namespace RedLib
         public static
           void SetRoadsBackToOriginal(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7)
         {
-            Function.Call((Hash)2226755393395083132L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7);
+            Function.Call((Hash)2226755393395083132L, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7);
         }
 
         public static
           void SetRoadsBackToOriginalInAngledArea(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7, int _p8)
         {
             // This positive hash literal fits in a long, so no unchecked cast is needed.
-            Function.Call((Hash)11065603657515134L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8);
+            Function.Call((Hash)11065603657515134L, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8);
         }
 
         public static
           void Hash_0xafe2ae66f6251c66(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7)
         {
-            Function.Call(unchecked((Hash)(-5772860015096030106L)), (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7);
+            Function.Call(unchecked((Hash)(-5772860015096030106L)), _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7);
         }
 
         public static
           void Hash_0x4358bcf14c91761c(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7, int _p8, int _p9)
         {
-            Function.Call((Hash)4852836343049451036L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8, (InputArgument)_p9);
+            Function.Call((Hash)4852836343049451036L, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8, _p9);
         }
 
         public static
           void Hash_0xb03944057fd735ba(int _p0, int _p1, int _p2)
         {
-            Function.Call(unchecked((Hash)(-5748488658951391814L)), (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2);
+            Function.Call(unchecked((Hash)(-5748488658951391814L)), _p0, _p1, _p2);
         }
 
         public static
           void Hash_0x6c3f12eceb6d2e2a(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6, int _p7)
         {
-            Function.Call((Hash)7799973888400371242L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7);
+            Function.Call((Hash)7799973888400371242L, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7);
         }
 
         public static
           void Hash_0x5a4e1a41e3a02ad0(int _p0, int _p1, int _p2)
         {
-            Function.Call((Hash)6507167381891066576L, (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2);
+            Function.Call((Hash)6507167381891066576L, _p0, _p1, _p2);
         }
 
         /// <summary>
@@ -394,13 +394,13 @@ namespace RedLib
         {
             // Coordinates are passed as separate floats, not as a Vector3. Only the output slot
             // uses Vector3.
-            return Function.Call<bool>((Hash)2596914974566212883L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_outPosition, (InputArgument)_nodeType, (InputArgument)_p5, (InputArgument)_p6);
+            return Function.Call<bool>((Hash)2596914974566212883L, _x, _y, _z, _outPosition, _nodeType, _p5, _p6);
         }
 
         public static
           int Hash_0xca27a86caa4e98ed(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6)
         {
-            return Function.Call<int>(unchecked((Hash)(-3879947369289180947L)), (InputArgument)_p0, (InputArgument)_p1, (InputArgument)_p2, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6);
+            return Function.Call<int>(unchecked((Hash)(-3879947369289180947L)), _p0, _p1, _p2, _p3, _p4, _p5, _p6);
         }
 
         /// <summary>
@@ -410,13 +410,13 @@ namespace RedLib
           bool GetClosestVehicleNodeWithHeading(float _x, float _y, float _z, Vector3 _outPosition, float _outHeading, int _nodeType, float _p6, int _p7)
         {
             // The heading argument is forwarded as a float value alongside the position.
-            return Function.Call<bool>((Hash)2580559617774072660L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_outPosition, (InputArgument)_outHeading, (InputArgument)_nodeType, (InputArgument)_p6, (InputArgument)_p7);
+            return Function.Call<bool>((Hash)2580559617774072660L, _x, _y, _z, _outPosition, _outHeading, _nodeType, _p6, _p7);
         }
 
         public static
           bool GetNthClosestVehicleNode(float _x, float _y, float _z, int _nthClosest, Vector3 _outPosition, int _unknown1, float _unknown2, int _unknown3)
         {
-            return Function.Call<bool>((Hash)6516020327800492228L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_nthClosest, (InputArgument)_outPosition, (InputArgument)_unknown1, (InputArgument)_unknown2, (InputArgument)_unknown3);
+            return Function.Call<bool>((Hash)6516020327800492228L, _x, _y, _z, _nthClosest, _outPosition, _unknown1, _unknown2, _unknown3);
         }
 
         /// <summary>
@@ -425,19 +425,19 @@ namespace RedLib
         public static
           int GetNthClosestVehicleNodeId(float _x, float _y, float _z, int _nth, int _nodetype, float _p5, float _p6)
         {
-            return Function.Call<int>((Hash)1253200265983356867L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_nth, (InputArgument)_nodetype, (InputArgument)_p5, (InputArgument)_p6);
+            return Function.Call<int>((Hash)1253200265983356867L, _x, _y, _z, _nth, _nodetype, _p5, _p6);
         }
 
         public static
           bool GetNthClosestVehicleNodeWithHeading(float _x, float _y, float _z, int _nthClosest, Vector3 _outPosition, float _heading, int _unknown1, int _unknown2, float _unknown3, float _unknown4)
         {
-            return Function.Call<bool>((Hash)6420796973981218122L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_nthClosest, (InputArgument)_outPosition, (InputArgument)_heading, (InputArgument)_unknown1, (InputArgument)_unknown2, (InputArgument)_unknown3, (InputArgument)_unknown4);
+            return Function.Call<bool>((Hash)6420796973981218122L, _x, _y, _z, _nthClosest, _outPosition, _heading, _unknown1, _unknown2, _unknown3, _unknown4);
         }
 
         public static
           bool GetNthClosestVehicleNodeIdWithHeading(float _x, float _y, float _z, int _nthClosest, Vector3 _outPosition, float _outHeading, int _p6, float _p7, float _p8)
         {
-            return Function.Call<bool>((Hash)4689631122092947053L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_nthClosest, (InputArgument)_outPosition, (InputArgument)_outHeading, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8);
+            return Function.Call<bool>((Hash)4689631122092947053L, _x, _y, _z, _nthClosest, _outPosition, _outHeading, _p6, _p7, _p8);
         }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace RedLib
         {
             // The desired coordinates come after the query point, and both triples are forwarded
             // in x, y, z order.
-            return Function.Call<bool>((Hash)3435159486847971658L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_desiredX, (InputArgument)_desiredY, (InputArgument)_desiredZ, (InputArgument)_nthClosest, (InputArgument)_outPosition, (InputArgument)_outHeading, (InputArgument)_nodetype, (InputArgument)_p10, (InputArgument)_p11);
+            return Function.Call<bool>((Hash)3435159486847971658L, _x, _y, _z, _desiredX, _desiredY, _desiredZ, _nthClosest, _outPosition, _outHeading, _nodetype, _p10, _p11);
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace RedLib
           bool IsVehicleNodeIdValid(int _vehicleNodeId)
         {
             // Call this before GetVehicleNodePosition, as that method's summary requires.
-            return Function.Call<bool>((Hash)6352784855741281227L, (InputArgument)_vehicleNodeId);
+            return Function.Call<bool>((Hash)6352784855741281227L, _vehicleNodeId);
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace RedLib
           void GetVehicleNodePosition(int _nodeId, Vector3 _outPosition)
         {
             // Has no return value. A bad node id is not reported back to the caller here.
-            Function.Call(unchecked((Hash)(-8174751308446768645L)), (InputArgument)_nodeId, (InputArgument)_outPosition);
+            Function.Call(unchecked((Hash)(-8174751308446768645L)), _nodeId, _outPosition);
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace RedLib
           bool GetVehicleNodeIsSwitchedOff(int _nodeID)
         {
             // Takes a node id. Validate it first, as for GetVehicleNodePosition.
-            return Function.Call<bool>((Hash)2905734070291672215L, (InputArgument)_nodeID);
+            return Function.Call<bool>((Hash)2905734070291672215L, _nodeID);
         }
 
         /// <summary>
@@ -489,14 +489,14 @@ namespace RedLib
         {
             // Eleven arguments are forwarded in order, with the two Vector3 slots in the middle.
             // The int result is returned unchanged.
-            return Function.Call<int>((Hash)1382414576514039442L, (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_p3, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_p7, (InputArgument)_p8, (InputArgument)_p9, (InputArgument)_p10);
+            return Function.Call<int>((Hash)1382414576514039442L, _x, _y, _z, _p3, _p4, _p5, _p6, _p7, _p8, _p9, _p10);
         }
 
         public static
           bool AreNodesLoadedForArea(float _x1, float _y1, float _x2, float _y2)
         {
             // The area is given as two x/y corners, with no z.
-            return Function.Call<bool>(unchecked((Hash)(-596838754111085811L)), (InputArgument)_x1, (InputArgument)_y1, (InputArgument)_x2, (InputArgument)_y2);
+            return Function.Call<bool>(unchecked((Hash)(-596838754111085811L)), _x1, _y1, _x2, _y2);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace RedLib
         {
             // Per the summary, a false result means the area is not loaded yet. Callers repeat the
             // call on later frames until it returns true.
-            return Function.Call<bool>((Hash)575074935357023879L, (InputArgument)_x1, (InputArgument)_y1, (InputArgument)_x2, (InputArgument)_y2);
+            return Function.Call<bool>((Hash)575074935357023879L, _x1, _y1, _x2, _y2);
         }
 
         public static
@@ -516,7 +516,7 @@ namespace RedLib
         {
             // The radius and flags are forwarded unchecked, and the bool result comes straight
             // from the native.
-            return Function.Call<bool>(unchecked((Hash)(-7790985994283042179L)), (InputArgument)_x, (InputArgument)_y, (InputArgument)_z, (InputArgument)_radius, (InputArgument)_p4, (InputArgument)_p5, (InputArgument)_p6, (InputArgument)_outPosition, (InputArgument)_nodeId);
+            return Function.Call<bool>(unchecked((Hash)(-7790985994283042179L)), _x, _y, _z, _radius, _p4, _p5, _p6, _outPosition, _nodeId);
         }
     }
 }

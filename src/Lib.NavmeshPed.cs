@@ -16,12 +16,12 @@ namespace RedLib
 			// Hash without a compile-time overflow error.
 			Function.Call(unchecked((Hash)(-6667267462225230650L)), new InputArgument[]
 			{
-				(InputArgument)_nodeId,
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_z,
-				(InputArgument)_outCoords,
-				(InputArgument)_heading
+				_nodeId,
+				_x,
+				_y,
+				_z,
+				_outCoords,
+				_heading
 			});
 		}
 
@@ -29,10 +29,10 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)1322919935073282825L, new InputArgument[]
 			{
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_z,
-				(InputArgument)_vehicle
+				_x,
+				_y,
+				_z,
+				_vehicle
 			});
 		}
 
@@ -40,14 +40,14 @@ namespace RedLib
 		{
 			Function.Call((Hash)3814655488685170712L, new InputArgument[]
 			{
-				(InputArgument)_x1,
-				(InputArgument)_y1,
-				(InputArgument)_z1,
-				(InputArgument)_x2,
-				(InputArgument)_y2,
-				(InputArgument)_z2,
-				(InputArgument)_unknown,
-				(InputArgument)_p7
+				_x1,
+				_y1,
+				_z1,
+				_x2,
+				_y2,
+				_z2,
+				_unknown,
+				_p7
 			});
 		}
 
@@ -55,9 +55,9 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-1878108903741361282L)), new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2
+				_p0,
+				_p1,
+				_p2
 			});
 		}
 
@@ -69,12 +69,12 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-5324223946667484726L)), new InputArgument[]
 			{
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_z,
-				(InputArgument)_onGround,
-				(InputArgument)_outPosition,
-				(InputArgument)_flags
+				_x,
+				_y,
+				_z,
+				_onGround,
+				_outPosition,
+				_flags
 			});
 		}
 
@@ -82,13 +82,13 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-2284652178308963757L)), new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2,
-				(InputArgument)_p3,
-				(InputArgument)_p4,
-				(InputArgument)_p5,
-				(InputArgument)_p6
+				_p0,
+				_p1,
+				_p2,
+				_p3,
+				_p4,
+				_p5,
+				_p6
 			});
 		}
 
@@ -96,9 +96,9 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-3521469250647884792L)), new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2
+				_p0,
+				_p1,
+				_p2
 			});
 		}
 
@@ -106,9 +106,9 @@ namespace RedLib
 		{
 			Function.Call((Hash)4070881873695303301L, new InputArgument[]
 			{
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_radius
+				_x,
+				_y,
+				_radius
 			});
 		}
 
@@ -116,19 +116,15 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-570892936023088475L)), new InputArgument[]
 			{
-				(InputArgument)_x1,
-				(InputArgument)_y1,
-				(InputArgument)_z1,
-				(InputArgument)_x2,
-				(InputArgument)_y2,
-				(InputArgument)_z2
+				_x1,
+				_y1,
+				_z1,
+				_x2,
+				_y2,
+				_z2
 			});
 		}
 
-		/// <summary>
-		/// Floats are passed without an explicit InputArgument cast here; the implicit conversion
-		/// gives the same argument, so both styles are equivalent.
-		/// </summary>
 		public static int GetNumNavmeshesExistingInArea(float _p0, float _p1, float _p2, float _p3, float _p4, float _p5)
 		{
 			return Function.Call<int>((Hash)103739531227794533L, new InputArgument[]
@@ -191,7 +187,7 @@ namespace RedLib
 			return Function.Call<int>(unchecked((Hash)(-6685289425495828650L)), new InputArgument[]
 			{
 				_p0,
-				(InputArgument)_p1
+				_p1
 			});
 		}
 
@@ -203,7 +199,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)4900600555821258242L, new InputArgument[]
 			{
-				(InputArgument)_vehicle,
+				_vehicle,
 				_navMeshName
 			});
 		}
@@ -224,8 +220,8 @@ namespace RedLib
 				_p4,
 				_p5,
 				_p6,
-				(InputArgument)_p7,
-				(InputArgument)_p8
+				_p7,
+				_p8
 			});
 		}
 
@@ -236,7 +232,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)5060245499023817742L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -244,7 +240,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)1057977418382517145L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -256,8 +252,8 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)1857548466975311830L, new InputArgument[]
 			{
-				(InputArgument)_volume,
-				(InputArgument)_flags
+				_volume,
+				_flags
 			});
 		}
 
@@ -265,7 +261,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)3208748634010644194L, new InputArgument[]
 			{
-				(InputArgument)_volume
+				_volume
 			});
 		}
 
@@ -273,7 +269,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-2445836933715455128L)), new InputArgument[]
 			{
-				(InputArgument)_volume
+				_volume
 			});
 		}
 
@@ -281,8 +277,8 @@ namespace RedLib
 		{
 			Function.Call((Hash)7903085280373667019L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1
+				_p0,
+				_p1
 			});
 		}
 
@@ -294,14 +290,14 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)3787282218506797113L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2,
-				(InputArgument)_p3,
-				(InputArgument)_p4,
-				(InputArgument)_p5,
-				(InputArgument)_p6,
-				(InputArgument)_p7
+				_p0,
+				_p1,
+				_p2,
+				_p3,
+				_p4,
+				_p5,
+				_p6,
+				_p7
 			});
 		}
 
@@ -309,7 +305,7 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)7357670000451613741L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -317,7 +313,7 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)4183706575919288776L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -325,7 +321,7 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-8646779969129761175L)), new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -333,7 +329,7 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-712414408719827974L)), new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -341,7 +337,7 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-3138883192107052497L)), new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -349,8 +345,8 @@ namespace RedLib
 		{
 			return Function.Call<Vector3>((Hash)4832225071514175657L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1
+				_p0,
+				_p1
 			});
 		}
 
@@ -358,8 +354,8 @@ namespace RedLib
 		{
 			return Function.Call<float>((Hash)3703385661687878021L, new InputArgument[]
 			{
-				(InputArgument)_x,
-				(InputArgument)_y
+				_x,
+				_y
 			});
 		}
 
@@ -367,7 +363,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)833621265049502944L, new InputArgument[]
 			{
-				(InputArgument)_multiplier
+				_multiplier
 			});
 		}
 
@@ -375,7 +371,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)8247517357546113075L, new InputArgument[]
 			{
-				(InputArgument)_toggle
+				_toggle
 			});
 		}
 
@@ -391,7 +387,7 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-1169469386617691213L)), new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -399,9 +395,9 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)7375525538386004791L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2
+				_p0,
+				_p1,
+				_p2
 			});
 		}
 
@@ -414,11 +410,11 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)6121754971916450650L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2,
-				(InputArgument)_p3,
-				(InputArgument)_p4
+				_p0,
+				_p1,
+				_p2,
+				_p3,
+				_p4
 			});
 		}
 
@@ -426,7 +422,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)3803763935426998992L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -434,9 +430,9 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-963181554190208088L)), new InputArgument[]
 			{
-				(InputArgument)_volume,
-				(InputArgument)_p1,
-				(InputArgument)_p2
+				_volume,
+				_p1,
+				_p2
 			});
 		}
 
@@ -444,12 +440,12 @@ namespace RedLib
 		{
 			Function.Call((Hash)5467016615435147177L, new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2,
-				(InputArgument)_p3,
-				(InputArgument)_p4,
-				(InputArgument)_p5
+				_p0,
+				_p1,
+				_p2,
+				_p3,
+				_p4,
+				_p5
 			});
 		}
 
@@ -457,7 +453,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)2760313345168651151L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -465,7 +461,7 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-8747556087541659927L)), new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -477,13 +473,13 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-190361357227131576L)), new InputArgument[]
 			{
-				(InputArgument)_x1,
-				(InputArgument)_y1,
-				(InputArgument)_z1,
-				(InputArgument)_x2,
-				(InputArgument)_y2,
-				(InputArgument)_z2,
-				(InputArgument)_p6
+				_x1,
+				_y1,
+				_z1,
+				_x2,
+				_y2,
+				_z2,
+				_p6
 			});
 		}
 
@@ -491,7 +487,7 @@ namespace RedLib
 		{
 			Function.Call((Hash)5262404371490467429L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -499,7 +495,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)7325132743644241419L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -511,7 +507,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)2596629768098519511L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -519,9 +515,9 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-6799346799999159404L)), new InputArgument[]
 			{
-				(InputArgument)_p0,
-				(InputArgument)_p1,
-				(InputArgument)_p2
+				_p0,
+				_p1,
+				_p2
 			});
 		}
 
@@ -529,7 +525,7 @@ namespace RedLib
 		{
 			return Function.Call<float>((Hash)3302818088649638258L, new InputArgument[]
 			{
-				(InputArgument)_p0
+				_p0
 			});
 		}
 
@@ -542,15 +538,15 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-3125609151975954466L)), new InputArgument[]
 			{
-				(InputArgument)_modelHash,
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_z,
-				(InputArgument)_heading,
-				(InputArgument)_isNetwork,
-				(InputArgument)_bScriptHostPed,
-				(InputArgument)_p7,
-				(InputArgument)_p8
+				_modelHash,
+				_x,
+				_y,
+				_z,
+				_heading,
+				_isNetwork,
+				_bScriptHostPed,
+				_p7,
+				_p8
 			});
 		}
 
@@ -562,7 +558,7 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-3742788978930915899L)), new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -570,8 +566,8 @@ namespace RedLib
 		{
 			Function.Call((Hash)4153159273982612145L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_p1
+				_ped,
+				_p1
 			});
 		}
 
@@ -579,8 +575,8 @@ namespace RedLib
 		{
 			Function.Call((Hash)8937648321956486000L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_p1
+				_ped,
+				_p1
 			});
 		}
 
@@ -588,11 +584,11 @@ namespace RedLib
 		{
 			Function.Call((Hash)3955486611720759164L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_p1,
-				(InputArgument)_p2,
-				(InputArgument)_p3,
-				(InputArgument)_p4
+				_ped,
+				_p1,
+				_p2,
+				_p3,
+				_p4
 			});
 		}
 
@@ -603,10 +599,10 @@ namespace RedLib
 		{
 			return Function.Call<int>(unchecked((Hash)(-1213261177086620965L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_isNetwork,
-				(InputArgument)_bScriptHostPed,
-				(InputArgument)_copyHeadBlendFlag
+				_ped,
+				_isNetwork,
+				_bScriptHostPed,
+				_copyHeadBlendFlag
 			});
 		}
 
@@ -618,8 +614,8 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-1634008131152794214L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_targetPed
+				_ped,
+				_targetPed
 			});
 		}
 
@@ -627,9 +623,9 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-6634283806480418341L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_vehicle,
-				(InputArgument)_atGetIn
+				_ped,
+				_vehicle,
+				_atGetIn
 			});
 		}
 
@@ -641,8 +637,8 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)8749809010202026802L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_modelHash
+				_ped,
+				_modelHash
 			});
 		}
 
@@ -650,8 +646,8 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-7387383988179580405L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_atGetIn
+				_ped,
+				_atGetIn
 			});
 		}
 
@@ -659,12 +655,12 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-7470945687303047967L)), new InputArgument[]
 			{
-				(InputArgument)_x,
-				(InputArgument)_y,
-				(InputArgument)_z,
-				(InputArgument)_p3,
-				(InputArgument)_p4,
-				(InputArgument)_p5
+				_x,
+				_y,
+				_z,
+				_p3,
+				_p4,
+				_p5
 			});
 		}
 
@@ -672,7 +668,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-8889299057701538367L)), new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -680,7 +676,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-2866183790019126656L)), new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -692,8 +688,8 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)3681656254872768568L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_p1
+				_ped,
+				_p1
 			});
 		}
 
@@ -701,8 +697,8 @@ namespace RedLib
 		{
 			Function.Call((Hash)7403996340655390945L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_bleedoutProfile
+				_ped,
+				_bleedoutProfile
 			});
 		}
 
@@ -710,7 +706,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)4150261839465480421L, new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -718,7 +714,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)2643895309002103121L, new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -726,7 +722,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)1320482904327632523L, new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -734,7 +730,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)1022109657480135273L, new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -746,12 +742,12 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)9068377762319815988L, new InputArgument[]
 			{
-				(InputArgument)_vehicle,
-				(InputArgument)_modelHash,
-				(InputArgument)_seatIndex,
-				(InputArgument)_p3,
-				(InputArgument)_p4,
-				(InputArgument)_p5
+				_vehicle,
+				_modelHash,
+				_seatIndex,
+				_p3,
+				_p4,
+				_p5
 			});
 		}
 
@@ -759,8 +755,8 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-6171480915413762448L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_heading
+				_ped,
+				_heading
 			});
 		}
 
@@ -768,7 +764,7 @@ namespace RedLib
 		{
 			Function.Call(unchecked((Hash)(-60671997840800102L)), new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -776,9 +772,9 @@ namespace RedLib
 		{
 			return Function.Call<bool>(unchecked((Hash)(-2948087700947445085L)), new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_otherPed,
-				(InputArgument)_angle
+				_ped,
+				_otherPed,
+				_angle
 			});
 		}
 
@@ -786,7 +782,7 @@ namespace RedLib
 		{
 			return Function.Call<bool>((Hash)5629670148008661337L, new InputArgument[]
 			{
-				(InputArgument)_ped
+				_ped
 			});
 		}
 
@@ -794,8 +790,8 @@ namespace RedLib
 		{
 			return Function.Call<int>((Hash)7906198543642458674L, new InputArgument[]
 			{
-				(InputArgument)_ped,
-				(InputArgument)_p1
+				_ped,
+				_p1
 			});
 		}
 	}

@@ -32,7 +32,7 @@ namespace RedLib
             // This spells out the InputArgument array that the params overload of Function.Call
             // builds implicitly. The effect is the same call as the shorter form used elsewhere:
             // recording, then time, then script.
-            return CitizenFX.Core.Native.Function.Call<Vector3>((CitizenFX.Core.Native.Hash)1873662483867717214L, new CitizenFX.Core.Native.InputArgument[]{(CitizenFX.Core.Native.InputArgument)_recording, (CitizenFX.Core.Native.InputArgument)_time, (CitizenFX.Core.Native.InputArgument)_script});
+            return CitizenFX.Core.Native.Function.Call<Vector3>((CitizenFX.Core.Native.Hash)1873662483867717214L, new CitizenFX.Core.Native.InputArgument[]{_recording, _time, _script});
         }
 
         public static Vector3 GetRotationOfVehicleRecordingAtTime(int _recording, float _time, string _script)
