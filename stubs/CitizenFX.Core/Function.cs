@@ -1,6 +1,7 @@
 // Stand-in for the game client's CitizenFX.Core: the engine's entry for native calls. No game runs
 // here, so it computes no native: it records each call, and Call<T> answers with the value that a
-// caller set in Results for that hash, else default(T). In the game the client's own
+// caller set in Results for that hash, else default(T). The call's OutputArguments get, in order,
+// the values that a caller set in Outputs for that hash. In the game the client's own
 // CitizenFX.Core.dll takes this file's place and the engine runs the native.
 using System;
 using System.Collections.Generic;
@@ -33,9 +34,15 @@ namespace CitizenFX.Core.Native
         /// <summary>What Call&lt;T&gt; answers for a hash; a caller sets it.</summary>
         public static readonly Dictionary<Hash, object> Results = new Dictionary<Hash, object>();
 
+        /// <summary>What a call with that hash writes into its OutputArguments, in order; a caller sets it.</summary>
+        public static readonly Dictionary<Hash, object[]> Outputs = new Dictionary<Hash, object[]>();
+
         public static void Call(Hash hash, params InputArgument[] arguments)
         {
             Calls.Add(new NativeCall(hash, arguments.Select(argument => argument.Value).ToArray()));
+            if (Outputs.TryGetValue(hash, out object[] outputs))
+                foreach (var (slot, value) in arguments.OfType<OutputArgument>().Zip(outputs, (slot, value) => (slot, value)))
+                    slot.Result = value;
         }
 
         public static T Call<T>(Hash hash, params InputArgument[] arguments)
