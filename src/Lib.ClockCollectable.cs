@@ -229,24 +229,40 @@ namespace RedLib
         }
 
         //GamePlay Get Posix Time
-        public static void GetPosixTime(int _year, int _month, int _day,int _hour, int _minute, int _second)
+        public static void GetPosixTime(out int _year, out int _month, out int _day,out int _hour, out int _minute, out int _second)
         {
             //output formated as SECONDS_SINCE_BASE_YR
-            Function.Call((Hash)0x90338AD4A784E455, _year, _month, _day, _hour, _minute, _second);
+            var year = new OutputArgument();
+            var month = new OutputArgument();
+            var day = new OutputArgument();
+            var hour = new OutputArgument();
+            var minute = new OutputArgument();
+            var second = new OutputArgument();
+            Function.Call((Hash)0x90338AD4A784E455, year, month, day, hour, minute, second);
+            _year = year.GetResult<int>();
+            _month = month.GetResult<int>();
+            _day = day.GetResult<int>();
+            _hour = hour.GetResult<int>();
+            _minute = minute.GetResult<int>();
+            _second = second.GetResult<int>();
         }
 
         //        GamePlay Get Posix Time Struct
         //      populates a struct with the current GET_SECONDS_SINCE_BASE_YEAR
-        public static void GetPosixTimeStruct(int _outTime)//struct<1,Gameplay::Time::Time:GTA5+:MP3/SP1>* outTime
+        public static void GetPosixTimeStruct(out int _outTime)//struct<1,Gameplay::Time::Time:GTA5+:MP3/SP1>* outTime
         {
-            Function.Call((Hash)0x86A68E84E5884951, _outTime);
+            var outTime = new OutputArgument();
+            Function.Call((Hash)0x86A68E84E5884951, outTime);
+            _outTime = outTime.GetResult<int>();
         }
 
         //GamePlay Add Time To DateTime
-        public static void AddTimeToDateTime(int _inDateTime, int _timeToAdd, int _outDateTime)
+        public static void AddTimeToDateTime(int _inDateTime, int _timeToAdd, out int _outDateTime)
         {
-            // All three values are forwarded as plain ints, in the order input, amount, output.
-            Function.Call((Hash)0x28EEACE9B43D9597, _inDateTime, _timeToAdd, _outDateTime);
+            // The values go in the order input, amount, output; the native writes the output slot.
+            var outDateTime = new OutputArgument();
+            Function.Call((Hash)0x28EEACE9B43D9597, _inDateTime, _timeToAdd, outDateTime);
+            _outDateTime = outDateTime.GetResult<int>();
         }
 
 

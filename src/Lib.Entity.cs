@@ -50,23 +50,34 @@ namespace RedLib
 			return CitizenFX.Core.Native.Function.Call<System.Single>((CitizenFX.Core.Native.Hash)(953456551695180777L), new CitizenFX.Core.Native.InputArgument[]{_entity});
 		}
 		/// <summary>
-		/// The two Vector3 values are converted into arguments by value. The method returns
-		/// nothing, so no value the native produces is passed back through this signature.
+		/// The native writes the two Vector3 values into output slots, and the method hands them
+		/// back through _minimum and _maximum.
 		/// </summary>
-		public static void GetEntityWorldPositionOfDimensions(System.Int32 _entity, CitizenFX.Core.Vector3 _minimum, CitizenFX.Core.Vector3 _maximum)
+		public static void GetEntityWorldPositionOfDimensions(System.Int32 _entity, out CitizenFX.Core.Vector3 _minimum, out CitizenFX.Core.Vector3 _maximum)
 		{
+			var minimum = new CitizenFX.Core.Native.OutputArgument();
+			var maximum = new CitizenFX.Core.Native.OutputArgument();
 			// The hash is a negative literal, so the cast sits in an unchecked context. Changing
 			// its sign or dropping unchecked would fail to compile or select another native.
-			CitizenFX.Core.Native.Function.Call((unchecked((CitizenFX.Core.Native.Hash)(-865349022559153851L))), new CitizenFX.Core.Native.InputArgument[]{_entity, _minimum, _maximum});
+			CitizenFX.Core.Native.Function.Call((unchecked((CitizenFX.Core.Native.Hash)(-865349022559153851L))), new CitizenFX.Core.Native.InputArgument[]{_entity, minimum, maximum});
+			_minimum = minimum.GetResult<CitizenFX.Core.Vector3>();
+			_maximum = maximum.GetResult<CitizenFX.Core.Vector3>();
 		}
 		/// <summary>
-		/// Four Vector3 arguments follow the entity in the order right, forward, up, position, and
-		/// each is passed by value. The void return means the caller gets nothing back from the
-		/// native here.
+		/// Four Vector3 output slots follow the entity in the order right, forward, up, position, and
+		/// the native's values come back through the out parameters.
 		/// </summary>
-		public static void GetEntityMatrix(System.Int32 _entity, CitizenFX.Core.Vector3 _rightVector, CitizenFX.Core.Vector3 _forwardVector, CitizenFX.Core.Vector3 _upVector, CitizenFX.Core.Vector3 _position)
+		public static void GetEntityMatrix(System.Int32 _entity, out CitizenFX.Core.Vector3 _rightVector, out CitizenFX.Core.Vector3 _forwardVector, out CitizenFX.Core.Vector3 _upVector, out CitizenFX.Core.Vector3 _position)
 		{
-			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)(4222987907663920114L), new CitizenFX.Core.Native.InputArgument[]{_entity, _rightVector, _forwardVector, _upVector, _position});
+			var rightVector = new CitizenFX.Core.Native.OutputArgument();
+			var forwardVector = new CitizenFX.Core.Native.OutputArgument();
+			var upVector = new CitizenFX.Core.Native.OutputArgument();
+			var position = new CitizenFX.Core.Native.OutputArgument();
+			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)(4222987907663920114L), new CitizenFX.Core.Native.InputArgument[]{_entity, rightVector, forwardVector, upVector, position});
+			_rightVector = rightVector.GetResult<CitizenFX.Core.Vector3>();
+			_forwardVector = forwardVector.GetResult<CitizenFX.Core.Vector3>();
+			_upVector = upVector.GetResult<CitizenFX.Core.Vector3>();
+			_position = position.GetResult<CitizenFX.Core.Vector3>();
 		}
 		/// <summary>
 		/// The model is returned as UInt32. It can be compared directly with the UInt32 model hash

@@ -36,9 +36,15 @@ namespace RedLib
         public static int Hash_0xf47a1eb2a538a3a3() => Function.Call<int>((Hash)0xF47A1EB2A538A3A3);
 
         /// <summary>
-        /// Vector3 is a struct, so _outPosition is passed to the native by value.
+        /// The native writes the position into an output slot, and it comes back through _outPosition.
         /// </summary>
-        public static bool FindClosestGpsPosition(float _x, float _y, float _z, Vector3 _outPosition) => Function.Call<bool>((Hash)0x3FDA2B79AEEE351C, _x, _y, _z, _outPosition);
+        public static bool FindClosestGpsPosition(float _x, float _y, float _z, out Vector3 _outPosition)
+        {
+            var outPosition = new OutputArgument();
+            var result = Function.Call<bool>((Hash)0x3FDA2B79AEEE351C, _x, _y, _z, outPosition);
+            _outPosition = outPosition.GetResult<Vector3>();
+            return result;
+        }
 
         public static void DisplayRadar(bool _toggle) => Function.Call((Hash)0x1B3DA717B9AFF828, _toggle);
 

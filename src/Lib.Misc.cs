@@ -6,7 +6,7 @@ namespace RedLib
 	/// <summary>
 	/// Each method is a static pass-through to one engine native. The hex value in each summary is
 	/// that native's hash. Nothing here checks, clamps or converts arguments; they reach the engine
-	/// exactly as given.
+	/// exactly as given, and an out parameter goes as an output slot that the engine writes.
 	/// </summary>
 	public partial class Lib
 	{
@@ -150,10 +150,14 @@ namespace RedLib
 		/// <summary>
 		/// 0xDCB8DDD5D054A7E7
 		/// </summary>
-		public static void GetModelDimensions(uint _modelHash, Vector3 _minimum, Vector3 _maximum)
+		public static void GetModelDimensions(uint _modelHash, out Vector3 _minimum, out Vector3 _maximum)
 		{
-			// Both vectors are passed on as given, the same as every other argument in this class.
-			Function.Call(Hash.GET_MODEL_DIMENSIONS, _modelHash, _minimum, _maximum);
+			// Both vectors are output slots: the native writes them, and they come back to the caller.
+			var minimum = new OutputArgument();
+			var maximum = new OutputArgument();
+			Function.Call(Hash.GET_MODEL_DIMENSIONS, _modelHash, minimum, maximum);
+			_minimum = minimum.GetResult<Vector3>();
+			_maximum = maximum.GetResult<Vector3>();
 		}
 		/// <summary>
 		/// 0x4ED6CFDFE8D4131A
@@ -270,18 +274,25 @@ namespace RedLib
 		/// <summary>
 		/// 0xD73C960A681052DF
 		/// </summary>
-		public static bool GetCoordsOfProjectileTypeWithinDistance(int _ped, uint _weaponHash, float _distance, Vector3 _outCoords, bool _p4, bool _mustBeOwnedByThisPed)
+		public static bool GetCoordsOfProjectileTypeWithinDistance(int _ped, uint _weaponHash, float _distance, out Vector3 _outCoords, bool _p4, bool _mustBeOwnedByThisPed)
 		{
-			// The vector goes through as given; like every other argument here, it is not
-			// rewritten before the call.
-			return Function.Call<bool>(Hash.GET_COORDS_OF_PROJECTILE_TYPE_WITHIN_DISTANCE, _ped, _weaponHash, _distance, _outCoords, _p4, _mustBeOwnedByThisPed);
+			// The vector is an output slot: the native writes the found coordinates into it.
+			var outCoords = new OutputArgument();
+			var result = Function.Call<bool>(Hash.GET_COORDS_OF_PROJECTILE_TYPE_WITHIN_DISTANCE, _ped, _weaponHash, _distance, outCoords, _p4, _mustBeOwnedByThisPed);
+			_outCoords = outCoords.GetResult<Vector3>();
+			return result;
 		}
 		/// <summary>
 		/// 0x9578986A6105A6AD
 		/// </summary>
-		public static bool GetProjectileOfProjectileTypeWithinDistance(int _ped, uint _weaponHash, float _distance, Vector3 _outCoords, int _outProjectile, bool _p5, bool _mustBeOwnedByThisPed)
+		public static bool GetProjectileOfProjectileTypeWithinDistance(int _ped, uint _weaponHash, float _distance, out Vector3 _outCoords, out int _outProjectile, bool _p5, bool _mustBeOwnedByThisPed)
 		{
-			return Function.Call<bool>(Hash.GET_PROJECTILE_OF_PROJECTILE_TYPE_WITHIN_DISTANCE, _ped, _weaponHash, _distance, _outCoords, _outProjectile, _p5, _mustBeOwnedByThisPed);
+			var outCoords = new OutputArgument();
+			var outProjectile = new OutputArgument();
+			var result = Function.Call<bool>(Hash.GET_PROJECTILE_OF_PROJECTILE_TYPE_WITHIN_DISTANCE, _ped, _weaponHash, _distance, outCoords, outProjectile, _p5, _mustBeOwnedByThisPed);
+			_outCoords = outCoords.GetResult<Vector3>();
+			_outProjectile = outProjectile.GetResult<int>();
+			return result;
 		}
 		/// <summary>
 		/// 0x9D09D8493747CF02
@@ -427,11 +438,14 @@ namespace RedLib
 		/// <summary>
 		/// 0xF2DD2298B3AF23E2
 		/// </summary>
-		public static bool StringToInt(string _string, int _outInteger)
+		public static bool StringToInt(string _string, out int _outInteger)
 		{
-			// The bool result comes straight from the engine, and the C# side does not read
-			// _outInteger again after the call.
-			return Function.Call<bool>(Hash.STRING_TO_INT, _string, _outInteger);
+			// The bool result comes straight from the engine, and the parsed number from the
+			// output slot it writes.
+			var outInteger = new OutputArgument();
+			var result = Function.Call<bool>(Hash.STRING_TO_INT, _string, outInteger);
+			_outInteger = outInteger.GetResult<int>();
+			return result;
 		}
 		/// <summary>
 		/// 0xCF11C0CEB40C401B

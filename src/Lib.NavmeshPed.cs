@@ -6,11 +6,13 @@ namespace RedLib
 	public partial class Lib
 	{
 		/// <summary>
-		/// Out-parameter calls here pass the Vector3 by value, so the caller's vector is never
-		/// updated; the engine writes into a temporary copy.
+		/// The engine writes the coordinates and the heading into output slots, and they come back
+		/// through _outCoords and _heading.
 		/// </summary>
-		public static void GetSpawnDataForRoadNode(int _nodeId, float _x, float _y, float _z, Vector3 _outCoords, float _heading)
+		public static void GetSpawnDataForRoadNode(int _nodeId, float _x, float _y, float _z, out Vector3 _outCoords, out float _heading)
 		{
+			var outCoords = new OutputArgument();
+			var heading = new OutputArgument();
 			// Native hashes are 64-bit unsigned values; those with the top bit set only fit a
 			// signed long literal as a negative number, so unchecked is needed to cast them to
 			// Hash without a compile-time overflow error.
@@ -20,9 +22,11 @@ namespace RedLib
 				_x,
 				_y,
 				_z,
-				_outCoords,
-				_heading
+				outCoords,
+				heading
 			});
+			_outCoords = outCoords.GetResult<Vector3>();
+			_heading = heading.GetResult<float>();
 		}
 
 		public static bool IsPointOnRoad(float _x, float _y, float _z, int _vehicle)
@@ -62,20 +66,23 @@ namespace RedLib
 		}
 
 		/// <summary>
-		/// The returned bool reports whether a safe coordinate was found, but _outPosition is
-		/// passed by value, so the found position does not reach the caller through it.
+		/// The returned bool reports whether a safe coordinate was found, and the found position
+		/// comes back through _outPosition.
 		/// </summary>
-		public static bool GetSafeCoordForPed(float _x, float _y, float _z, bool _onGround, Vector3 _outPosition, int _flags)
+		public static bool GetSafeCoordForPed(float _x, float _y, float _z, bool _onGround, out Vector3 _outPosition, int _flags)
 		{
-			return Function.Call<bool>(unchecked((Hash)(-5324223946667484726L)), new InputArgument[]
+			var outPosition = new OutputArgument();
+			var result = Function.Call<bool>(unchecked((Hash)(-5324223946667484726L)), new InputArgument[]
 			{
 				_x,
 				_y,
 				_z,
 				_onGround,
-				_outPosition,
+				outPosition,
 				_flags
 			});
+			_outPosition = outPosition.GetResult<Vector3>();
+			return result;
 		}
 
 		public static void SetPedPathsBackToOriginal(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6)

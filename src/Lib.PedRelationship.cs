@@ -461,9 +461,13 @@ namespace RedLib
             return Function.Call<float>((Hash)0x52DFF8A10508090A, _ped, _combatType);
         }
 
-        public static void GetGroupSize(int _groupId, bool _hasLeader, int _numberOfFollowers)
+        public static void GetGroupSize(int _groupId, out bool _hasLeader, out int _numberOfFollowers)
         {
-            Function.Call(unchecked((Hash)0x8DE69FE35CA09A45), _groupId, _hasLeader, _numberOfFollowers);
+            var hasLeader = new OutputArgument();
+            var numberOfFollowers = new OutputArgument();
+            Function.Call(unchecked((Hash)0x8DE69FE35CA09A45), _groupId, hasLeader, numberOfFollowers);
+            _hasLeader = hasLeader.GetResult<bool>();
+            _numberOfFollowers = numberOfFollowers.GetResult<int>();
         }
 
         public static bool DoesGroupExist(int _groupId)

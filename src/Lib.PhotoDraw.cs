@@ -273,12 +273,15 @@ namespace RedLib
 			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)7224755223750111889L, _toggle);
 		}
 		/// <summary>
-		/// The ints are passed by value, so any value the native writes does not come back to the
-		/// caller through these parameters.
+		/// The native writes the resolution into output slots, and it comes back through _x and _y.
 		/// </summary>
-		public static void GetScreenResolution(int _x, int _y)
+		public static void GetScreenResolution(out int _x, out int _y)
 		{
-			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)7383436714064021769L, _x, _y);
+			var x = new CitizenFX.Core.Native.OutputArgument();
+			var y = new CitizenFX.Core.Native.OutputArgument();
+			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)7383436714064021769L, x, y);
+			_x = x.GetResult<int>();
+			_y = y.GetResult<int>();
 		}
 		public static void Hash_0xa04ef43030593abc(int _p0, int _p1)
 		{
@@ -297,12 +300,17 @@ namespace RedLib
 			CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0xEB48CE48EEC41FD4, _p0);
 		}
 		/// <summary>
-		/// The screen coordinates are passed by value as floats, so only the bool result reaches
-		/// the caller.
+		/// The native writes the screen coordinates as floats into output slots, and they come back
+		/// through _screenX and _screenY beside the bool result.
 		/// </summary>
-		public static bool GetScreenCoordFromWorldCoord(float _worldX, float _worldY, float _worldZ, float _screenX, float _screenY)
+		public static bool GetScreenCoordFromWorldCoord(float _worldX, float _worldY, float _worldZ, out float _screenX, out float _screenY)
 		{
-			return CitizenFX.Core.Native.Function.Call<bool>(unchecked((CitizenFX.Core.Native.Hash)(-3796297335822414138L)), _worldX, _worldY, _worldZ, _screenX, _screenY);
+			var screenX = new CitizenFX.Core.Native.OutputArgument();
+			var screenY = new CitizenFX.Core.Native.OutputArgument();
+			var result = CitizenFX.Core.Native.Function.Call<bool>(unchecked((CitizenFX.Core.Native.Hash)(-3796297335822414138L)), _worldX, _worldY, _worldZ, screenX, screenY);
+			_screenX = screenX.GetResult<float>();
+			_screenY = screenY.GetResult<float>();
+			return result;
 		}
 		/// <summary>
 		/// Both arguments are uint hashes, so string names have to be hashed before they are

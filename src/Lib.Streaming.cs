@@ -480,12 +480,18 @@ namespace RedLib
         }
 
         /// <summary>
-        /// _position and _radius are passed by value, so any values the native writes to them are
-        /// not returned to the caller; only the Boolean result comes back.
+        /// The native writes _position and _radius into output slots, and they come back to the
+        /// caller beside the Boolean result.
         /// </summary>
-        public static Boolean GetIplBoundingSphere(UInt32 _iplHash, Vector3 _position, float _radius)
+        public static Boolean GetIplBoundingSphere(UInt32 _iplHash, out Vector3 _position, out float _radius)
         {
-            unsafe { return Function.Call<Boolean>((Hash) 0x9C77964B0E07B633, _iplHash, _position, _radius); }
+            var position = new OutputArgument();
+            var radius = new OutputArgument();
+            Boolean result;
+            unsafe { result = Function.Call<Boolean>((Hash) 0x9C77964B0E07B633, _iplHash, position, radius); }
+            _position = position.GetResult<Vector3>();
+            _radius = radius.GetResult<float>();
+            return result;
         }
 
         /// <summary>

@@ -10,7 +10,8 @@ namespace RedLib
         public static void SetDisableVehiclePetrolTankDamage(int _vehicle, bool _toggle) {Function.Call((Hash)0x5795fbe7a2001c14, _vehicle, _toggle);}
         /// <summary>
         /// Every wrapper here forwards its arguments unchanged, in the declared order, to a native
-        /// selected by a 64-bit hash. The order and types must match the native's signature,
+        /// selected by a 64-bit hash; an out parameter goes as an output slot that the native writes.
+        /// The order and types must match the native's signature,
         /// because Function.Call cannot check them. Reordering or retyping a parameter changes what
         /// the engine receives without any compile error.
         /// </summary>
@@ -102,9 +103,9 @@ namespace RedLib
         public static void InstantlyFillVehiclePopulation() {Function.Call((Hash)0x1ff00db43026b12f);}
         public static bool HasInstantFillVehiclePopulationFinished() { return Function.Call<bool>((Hash)0x2701d01d5e18fc31); }
         /// <summary>
-        /// The trailer value is passed by value. Only the bool result comes back to the caller.
+        /// The native writes the trailer into an output slot, and it comes back through _trailer.
         /// </summary>
-        public static bool GetVehicleTrailerVehicle(int _vehicle, int _trailer) { return Function.Call<bool>((Hash)0xcf867a239ec30741, _vehicle, _trailer); }
+        public static bool GetVehicleTrailerVehicle(int _vehicle, out int _trailer) { var trailer = new OutputArgument(); var result = Function.Call<bool>((Hash)0xcf867a239ec30741, _vehicle, trailer); _trailer = trailer.GetResult<int>(); return result; }
         public static float GetVehicleEstimatedMaxSpeed(int _vehicle) { return Function.Call<float>((Hash)0xfe52f34491529f0b, _vehicle); }
         /// <summary>
         /// Eleven ints are forwarded positionally. The returned int is the handle that

@@ -308,12 +308,15 @@ namespace RedLib
         }
 
         /// <summary>
-        /// The junction index is passed by value, so it is only an input here. Nothing is written
-        /// back to the caller.
+        /// The native writes the junction index into an output slot, and it comes back through
+        /// _junctionIndex.
         /// </summary>
-        public static bool GetTrainTrackJunctionAtCoords(uint _trainTrack, float _x, float _y, float _z, int _junctionIndex)
+        public static bool GetTrainTrackJunctionAtCoords(uint _trainTrack, float _x, float _y, float _z, out int _junctionIndex)
         {
-            return Function.Call<bool>(unchecked((Hash)(-8741553655691408588L)), _trainTrack, _x, _y, _z, _junctionIndex);
+            var junctionIndex = new OutputArgument();
+            var result = Function.Call<bool>(unchecked((Hash)(-8741553655691408588L)), _trainTrack, _x, _y, _z, junctionIndex);
+            _junctionIndex = junctionIndex.GetResult<int>();
+            return result;
         }
 
         public static int Hash_0xd9bf3ed8efb67ea3(int _p0, int _p1, int _p2, int _p3, int _p4)

@@ -81,11 +81,15 @@ namespace RedLib
         }
 
         public static
-        void GetVolumeBounds(int _volume, Vector3 _min, Vector3 _max)
+        void GetVolumeBounds(int _volume, out Vector3 _min, out Vector3 _max)
         {
-            // _min and _max are Vector3 values handed to the native as they stand. The method
-            // returns void, so nothing from this call flows back to the caller.
-            Function.Call((Hash)0x5737199AF2DC609F, _volume, _min, _max);
+            // _min and _max are output slots: the native writes the bounds, and they come back
+            // to the caller.
+            var min = new OutputArgument();
+            var max = new OutputArgument();
+            Function.Call((Hash)0x5737199AF2DC609F, _volume, min, max);
+            _min = min.GetResult<Vector3>();
+            _max = max.GetResult<Vector3>();
         }
 
         public static
@@ -414,17 +418,23 @@ namespace RedLib
         }
 
         public static
-        bool GetWaterHeight(float _x, float _y, float _z, float _height)
+        bool GetWaterHeight(float _x, float _y, float _z, out float _height)
         {
-            // _height is a float passed by value like the coordinates. The bool result is the only
-            // value this method returns to its caller.
-            return Function.Call<bool>((Hash)0xFCA8B23F28813F69, _x, _y, _z, _height);
+            // _height is an output slot: the native writes the height into it, beside the bool
+            // result.
+            var height = new OutputArgument();
+            var result = Function.Call<bool>((Hash)0xFCA8B23F28813F69, _x, _y, _z, height);
+            _height = height.GetResult<float>();
+            return result;
         }
 
         public static
-        bool GetWaterHeightNoWaves(float _x, float _y, float _z, float _height)
+        bool GetWaterHeightNoWaves(float _x, float _y, float _z, out float _height)
         {
-            return Function.Call<bool>((Hash)0xDCF3690AA262C03F, _x, _y, _z, _height);
+            var height = new OutputArgument();
+            var result = Function.Call<bool>((Hash)0xDCF3690AA262C03F, _x, _y, _z, height);
+            _height = height.GetResult<float>();
+            return result;
         }
 
         public static

@@ -35,23 +35,42 @@ namespace RedLib
         public static void Hash_0xf718931a82eeb898() => CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)0xF718931A82EEB898);
 
         /// <summary>
-        /// The count goes in as a plain int copied by value. Any number the engine writes back is
-        /// not visible to the caller, so only the bool result reaches the caller.
+        /// The engine writes the count into an output slot, and it comes back through _points
+        /// beside the bool result.
         /// </summary>
-        public static bool WaypointRecordingGetNumPoints(string _waypointRecording, int _points) => CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)5999730577058591284L, _waypointRecording, _points);
+        public static bool WaypointRecordingGetNumPoints(string _waypointRecording, out int _points)
+        {
+            var points = new CitizenFX.Core.Native.OutputArgument();
+            var result = CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)5999730577058591284L, _waypointRecording, points);
+            _points = points.GetResult<int>();
+            return result;
+        }
 
         /// <summary>
-        /// Vector3 is a struct and is copied into the call, so changes made by the engine never
-        /// reach the caller's variable. Only the returned bool reports the outcome.
+        /// The engine writes the coordinate into an output slot, and it comes back through _coord.
+        /// The returned bool reports the outcome.
         /// </summary>
-        public static bool WaypointRecordingGetCoord(string _waypointRecording, int _point, Vector3 _coord) => CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)3438664618184061793L, _waypointRecording, _point, _coord);
+        public static bool WaypointRecordingGetCoord(string _waypointRecording, int _point, out Vector3 _coord)
+        {
+            var coord = new CitizenFX.Core.Native.OutputArgument();
+            var result = CitizenFX.Core.Native.Function.Call<bool>((CitizenFX.Core.Native.Hash)3438664618184061793L, _waypointRecording, _point, coord);
+            _coord = coord.GetResult<Vector3>();
+            return result;
+        }
 
         public static float WaypointRecordingGetSpeedAtPoint(string _waypointRecording, int _point) => CitizenFX.Core.Native.Function.Call<float>((CitizenFX.Core.Native.Hash)24244981874273449L, _waypointRecording, _point);
 
         /// <summary>
-        /// The point index is passed by value as well, so the caller gets back only the bool.
+        /// The engine writes the point index into an output slot as well, and it comes back
+        /// through _point.
         /// </summary>
-        public static bool WaypointRecordingGetClosestWaypoint(string _waypointRecording, float _x, float _y, float _z, int _point) => CitizenFX.Core.Native.Function.Call<bool>(unchecked((CitizenFX.Core.Native.Hash)(-5320542710906517649L)), _waypointRecording, _x, _y, _z, _point);
+        public static bool WaypointRecordingGetClosestWaypoint(string _waypointRecording, float _x, float _y, float _z, out int _point)
+        {
+            var point = new CitizenFX.Core.Native.OutputArgument();
+            var result = CitizenFX.Core.Native.Function.Call<bool>(unchecked((CitizenFX.Core.Native.Hash)(-5320542710906517649L)), _waypointRecording, _x, _y, _z, point);
+            _point = point.GetResult<int>();
+            return result;
+        }
 
         public static void TaskFollowWaypointRecordingAdvanced(int _ped, int _p1) => CitizenFX.Core.Native.Function.Call((CitizenFX.Core.Native.Hash)935644725872675410L, _ped, _p1);
 

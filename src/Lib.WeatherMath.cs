@@ -8,7 +8,8 @@ namespace RedLib
     {
         /// <summary>
         /// Every wrapper here forwards its arguments unchanged to Function.Call, and the type
-        /// argument decides how the native's result is read back. No-argument natives pass an empty
+        /// argument decides how the native's result is read back; an out parameter goes as an
+        /// output slot and comes back with what the native wrote. No-argument natives pass an empty
         /// InputArgument array, so the params parameter gets an explicit empty list.
         /// </summary>
         public static int GetMaxNumInstructions() { return Function.Call<int>(Hash.GET_MAX_NUM_INSTRUCTIONS, new InputArgument[0]); }
@@ -75,13 +76,13 @@ namespace RedLib
         /// The duration is in milliseconds, as the parameter name says.
         /// </summary>
         public static void ClearWeatherTypePersistOvertime(int _milliseconds) { Function.Call(Hash.CLEAR_WEATHER_TYPE_PERSIST_OVERTIME, _milliseconds); }
-        public static void GetCurrWeatherState(uint _weatherType1, uint _weatherType2, float _percentWeather2) { Function.Call(Hash.GET_CURR_WEATHER_STATE, _weatherType1, _weatherType2, _percentWeather2); }
+        public static void GetCurrWeatherState(out uint _weatherType1, out uint _weatherType2, out float _percentWeather2) { var weatherType1 = new OutputArgument(); var weatherType2 = new OutputArgument(); var percentWeather2 = new OutputArgument(); Function.Call(Hash.GET_CURR_WEATHER_STATE, weatherType1, weatherType2, percentWeather2); _weatherType1 = weatherType1.GetResult<uint>(); _weatherType2 = weatherType2.GetResult<uint>(); _percentWeather2 = percentWeather2.GetResult<float>(); }
         /// <summary>
         /// _percentWeather2 is the blend weight of the second weather type against the first.
         /// </summary>
         public static void SetCurrWeatherState(uint _weatherType1, uint _weatherType2, float _percentWeather2, bool _enabled) { Function.Call(Hash.SET_CURR_WEATHER_STATE, _weatherType1, _weatherType2, _percentWeather2, _enabled); }
         public static void SetWeatherTypeFrozen(bool _toggle) { Function.Call(Hash.SET_WEATHER_TYPE_FROZEN, _toggle); }
-        public static void GetForcedWeather(uint _weather, uint _p1) { Function.Call(Hash.GET_FORCED_WEATHER, _weather, _p1); }
+        public static void GetForcedWeather(out uint _weather, out uint _p1) { var weather = new OutputArgument(); var p1 = new OutputArgument(); Function.Call(Hash.GET_FORCED_WEATHER, weather, p1); _weather = weather.GetResult<uint>(); _p1 = p1.GetResult<uint>(); }
         public static void Hash_0x2916b30dc6c41179(uint _weatherType) { Function.Call(Hash._0x2916B30DC6C41179, _weatherType); }
         public static void Hash_0xd3f943b88f55376a(uint _weatherType) { Function.Call(Hash._0xD3F943B88F55376A, _weatherType); }
         public static void Hash_0x243cede8f916b994() { Function.Call(Hash._0x243CEDE8F916B994, new InputArgument[0]); }
@@ -138,8 +139,8 @@ namespace RedLib
         /// </summary>
         public static float GetRandomFloatInRange(float _startRange, float _endRange) { return Function.Call<float>(Hash.GET_RANDOM_FLOAT_IN_RANGE, _startRange, _endRange); }
         public static int GetRandomIntInRange(int _startRange, int _endRange) { return Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, _startRange, _endRange); }
-        public static bool GetGroundZFor3dCoord(float _x, float _y, float _z, float _groundZ, bool _p4) { return Function.Call<bool>(Hash.GET_GROUND_Z_FOR_3D_COORD, _x, _y, _z, _groundZ, _p4); }
-        public static bool GetGroundZAndNormalFor3dCoord(float _x, float _y, float _z, float _groundZ, Vector3 _normal) { return Function.Call<bool>(Hash.GET_GROUND_Z_AND_NORMAL_FOR_3D_COORD, _x, _y, _z, _groundZ, _normal); }
+        public static bool GetGroundZFor3dCoord(float _x, float _y, float _z, out float _groundZ, bool _p4) { var groundZ = new OutputArgument(); var result = Function.Call<bool>(Hash.GET_GROUND_Z_FOR_3D_COORD, _x, _y, _z, groundZ, _p4); _groundZ = groundZ.GetResult<float>(); return result; }
+        public static bool GetGroundZAndNormalFor3dCoord(float _x, float _y, float _z, out float _groundZ, out Vector3 _normal) { var groundZ = new OutputArgument(); var normal = new OutputArgument(); var result = Function.Call<bool>(Hash.GET_GROUND_Z_AND_NORMAL_FOR_3D_COORD, _x, _y, _z, groundZ, normal); _groundZ = groundZ.GetResult<float>(); _normal = normal.GetResult<Vector3>(); return result; }
         public static int Hash_0xbbe5b63effb08e68(int _p0, int _p1, int _p2, int _p3, int _p4, int _p5, int _p6) { return Function.Call<int>(Hash._0xBBE5B63EFFB08E68, _p0, _p1, _p2, _p3, _p4, _p5, _p6); }
         /// <summary>
         /// All trigonometry is done by the engine natives, not by System.Math. Results therefore

@@ -20,6 +20,17 @@ namespace RedLib.Tests
         /// <summary>The setters that take an int multiplier and send it as the float that the native reads.</summary>
         static readonly string[] FloatMultipliers = { "SetHealthRechargeMultiplier", "SetStaminaDepletionMultiplier", "SetStaminaRechargeMultiplier" };
 
+        /// <summary>The wrappers whose native writes results into output slots, which come back as out parameters.</summary>
+        static readonly string[] OutputWrappers =
+        {
+            "GetEntityWorldPositionOfDimensions", "GetScreenResolution", "FindClosestGpsPosition", "GetCurrWeatherState", "GetModelDimensions",
+            "GetSpawnDataForRoadNode", "GetGroupSize", "GetIplBoundingSphere", "GetPosixTime", "GetTrainTrackJunctionAtCoords",
+            "GetVehicleTrailerVehicle", "GetVolumeBounds", "WaypointRecordingGetNumPoints", "GetEntityMatrix", "GetScreenCoordFromWorldCoord",
+            "GetGroundZFor3dCoord", "StringToInt", "GetSafeCoordForPed", "AddTimeToDateTime", "GetWaterHeight",
+            "WaypointRecordingGetCoord", "GetGroundZAndNormalFor3dCoord", "GetCoordsOfProjectileTypeWithinDistance", "GetWaterHeightNoWaves", "WaypointRecordingGetClosestWaypoint",
+            "GetProjectileOfProjectileTypeWithinDistance", "GetPosixTimeStruct", "GetForcedWeather",
+        };
+
         /// <summary>The overloads that hand on to another wrapper; the tests below take them.</summary>
         static bool HandsOn(MethodInfo _method) =>
             _method.GetParameters().Any(p => p.ParameterType == typeof(WeatherType) || p.ParameterType == typeof(WeatherVariation))
@@ -72,14 +83,17 @@ namespace RedLib.Tests
         public void EveryWrapperSendsItsArgumentsInOrderAndReturnsTheEnginesAnswer()
         {
             var faults = new List<string>();
+            var handedBack = new List<string>();
             var wrappers = typeof(Lib).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(m => !HandsOn(m)).ToList();
             foreach (var method in wrappers)
             {
-                var arguments = method.GetParameters().Select((p, i) => Argument(p.ParameterType, i)).ToArray();
+                var parameters = method.GetParameters();
+                var arguments = parameters.Select((p, i) => p.IsOut ? null : Argument(p.ParameterType, i)).ToArray();
                 var expected = arguments.Select(a => a is InputArgument input ? input.Value : a).ToArray();
                 if (FloatMultipliers.Contains(method.Name))
                     expected[1] = (float)(int)expected[1];
                 Function.Results.Clear();
+                Function.Outputs.Clear();
                 Function.Calls.Clear();
                 method.Invoke(null, arguments);
                 if (Function.Calls.Count != 1)
@@ -93,15 +107,23 @@ namespace RedLib.Tests
                 var named = Regex.Match(method.Name, "^Hash_0x([0-9a-fA-F]{16})$");
                 if (named.Success && (ulong)call.Hash != ulong.Parse(named.Groups[1].Value, NumberStyles.HexNumber))
                     faults.Add($"{method.Name}: called 0x{(ulong)call.Hash:X16}");
-                if (method.ReturnType == typeof(void))
+                var outputs = parameters.Where(p => p.IsOut).ToArray();
+                if (method.ReturnType == typeof(void) && outputs.Length == 0)
                     continue;
-                var answer = Answer(method.ReturnType);
+                var written = outputs.Select(p => Argument(p.ParameterType.GetElementType(), 100 + p.Position)).ToArray();
+                Function.Outputs[call.Hash] = written;
+                var answer = method.ReturnType == typeof(void) ? null : Answer(method.ReturnType);
                 Function.Results[call.Hash] = answer;
                 if (!Equals(method.Invoke(null, arguments), answer))
                     faults.Add($"{method.Name}: did not return the engine's answer");
+                if (!outputs.Select(p => arguments[p.Position]).SequenceEqual(written))
+                    faults.Add($"{method.Name}: did not hand back what the engine wrote");
+                else if (outputs.Length > 0)
+                    handedBack.Add(method.Name);
             }
             Assert.True(wrappers.Count > 7400, $"{wrappers.Count} wrappers");
             Assert.Empty(faults);
+            Assert.Empty(OutputWrappers.Except(handedBack));
         }
 
         [Fact]
