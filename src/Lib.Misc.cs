@@ -6,25 +6,30 @@ namespace RedLib
 	/// <summary>
 	/// Each method is a static pass-through to one engine native. The hex value in each summary is
 	/// that native's hash. Nothing here checks, clamps or converts arguments; they reach the engine
-	/// exactly as given, and an out parameter goes as an output slot that the engine writes.
+	/// exactly as given, and an out or ref parameter goes as an output slot that the engine writes,
+	/// a ref one holding the caller's value first.
 	/// </summary>
 	public partial class Lib
 	{
 		/// <summary>
 		/// 0xB909149F2BB5F6DA
 		/// </summary>
-		public static void ClearBitFlag(int _bitFlags, int _flag)
+		public static void ClearBitFlag(ref int _bitFlags, int _flag)
 		{
 			// Arguments are forwarded in declaration order. Reordering parameters in any wrapper
 			// changes which native argument each value fills, and nothing here would catch it.
-			Function.Call(Hash.CLEAR_BIT_FLAG, _bitFlags, _flag);
+			var bitFlags = new OutputArgument(_bitFlags);
+			Function.Call(Hash.CLEAR_BIT_FLAG, bitFlags, _flag);
+			_bitFlags = bitFlags.GetResult<int>();
 		}
 		/// <summary>
 		/// 0xD2D74F89DF844A50
 		/// </summary>
-		public static void ClearAllBitFlags(int _bitFlags)
+		public static void ClearAllBitFlags(ref int _bitFlags)
 		{
-			Function.Call(Hash.CLEAR_ALL_BIT_FLAGS, _bitFlags);
+			var bitFlags = new OutputArgument(_bitFlags);
+			Function.Call(Hash.CLEAR_ALL_BIT_FLAGS, bitFlags);
+			_bitFlags = bitFlags.GetResult<int>();
 		}
 		/// <summary>
 		/// 0xFD340785ADF8CFB7
@@ -450,9 +455,11 @@ namespace RedLib
 		/// <summary>
 		/// 0xCF11C0CEB40C401B
 		/// </summary>
-		public static void IntToString(int _value, string _format, string _buffer)
+		public static void IntToString(int _value, string _format, out string _buffer)
 		{
-			Function.Call(Hash.INT_TO_STRING, _value, _format, _buffer);
+			var buffer = new OutputArgument();
+			Function.Call(Hash.INT_TO_STRING, _value, _format, buffer);
+			_buffer = buffer.GetResult<string>();
 		}
 		/// <summary>
 		/// 0x74aca66484cebaf0
@@ -515,11 +522,13 @@ namespace RedLib
 		/// <summary>
 		/// 0x324DC1CEF57F31E6
 		/// </summary>
-		public static void SetBitsInRange(int _var, int _rangeStart, int _rangeEnd, int _p3)
+		public static void SetBitsInRange(ref int _var, int _rangeStart, int _rangeEnd, int _p3)
 		{
 			// _rangeStart and _rangeEnd are not checked against each other or against the width of
 			// an int. Any bound rule belongs to the engine.
-			Function.Call(Hash._0x324DC1CEF57F31E6, _var, _rangeStart, _rangeEnd, _p3);
+			var var = new OutputArgument(_var);
+			Function.Call(Hash._0x324DC1CEF57F31E6, var, _rangeStart, _rangeEnd, _p3);
+			_var = var.GetResult<int>();
 		}
 		/// <summary>
 		/// 0x68E1352AF48F905D

@@ -8,8 +8,8 @@ namespace RedLib
     {
         /// <summary>
         /// Every wrapper here forwards its arguments unchanged to Function.Call, and the type
-        /// argument decides how the native's result is read back; an out parameter goes as an
-        /// output slot and comes back with what the native wrote. No-argument natives pass an empty
+        /// argument decides how the native's result is read back; an out or ref parameter goes as
+        /// an output slot and comes back with what the native wrote. No-argument natives pass an empty
         /// InputArgument array, so the params parameter gets an explicit empty list.
         /// </summary>
         public static int GetMaxNumInstructions() { return Function.Call<int>(Hash.GET_MAX_NUM_INSTRUCTIONS, new InputArgument[0]); }
@@ -173,17 +173,17 @@ namespace RedLib
         /// </summary>
         public static bool GetLinePlaneIntersection(float _p0, float _p1, float _p2, float _p3, float _p4, float _p5, float _p6, float _p7, float _p8, float _p9, float _p10, float _p11, float _p12) { return Function.Call<bool>(Hash.GET_LINE_PLANE_INTERSECTION, _p0, _p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8, _p9, _p10, _p11, _p12); }
         /// <summary>
-        /// The bit helpers take the bit field and the bit index as plain ints passed in that order.
-        /// The offset or flag always comes second.
+        /// The bit helpers take the bit field and the bit index as ints passed in that order, the
+        /// bit field by ref where the native changes it. The offset or flag always comes second.
         /// </summary>
-        public static void SetBit(int _address, int _offset) { Function.Call(Hash.SET_BIT, _address, _offset); }
-        public static void ClearBit(int _address, int _offset) { Function.Call(Hash.CLEAR_BIT, _address, _offset); }
+        public static void SetBit(ref int _address, int _offset) { var address = new OutputArgument(_address); Function.Call(Hash.SET_BIT, address, _offset); _address = address.GetResult<int>(); }
+        public static void ClearBit(ref int _address, int _offset) { var address = new OutputArgument(_address); Function.Call(Hash.CLEAR_BIT, address, _offset); _address = address.GetResult<int>(); }
         public static bool IsBitFlagSet(int _bitFlags, int _flag) { return Function.Call<bool>(Hash.IS_BIT_FLAG_SET, _bitFlags, _flag); }
         public static bool IsAnyBitFlagSet(int _bitFlags) { return Function.Call<bool>(Hash.IS_ANY_BIT_FLAG_SET, _bitFlags); }
         /// <summary>
         /// The count is produced by the native from the value passed in.
         /// </summary>
         public static int CountBitFlags(int _bitFlags) { return Function.Call<int>(Hash.COUNT_BIT_FLAGS, _bitFlags); }
-        public static void SetBitFlag(int _bitFlags, int _flag) { Function.Call(Hash.SET_BIT_FLAG, _bitFlags, _flag); }
+        public static void SetBitFlag(ref int _bitFlags, int _flag) { var bitFlags = new OutputArgument(_bitFlags); Function.Call(Hash.SET_BIT_FLAG, bitFlags, _flag); _bitFlags = bitFlags.GetResult<int>(); }
     }
 }

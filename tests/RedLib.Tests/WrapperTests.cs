@@ -20,7 +20,7 @@ namespace RedLib.Tests
         /// <summary>The setters that take an int multiplier and send it as the float that the native reads.</summary>
         static readonly string[] FloatMultipliers = { "SetHealthRechargeMultiplier", "SetStaminaDepletionMultiplier", "SetStaminaRechargeMultiplier" };
 
-        /// <summary>The wrappers whose native writes results into output slots, which come back as out parameters.</summary>
+        /// <summary>The wrappers whose native writes results into output slots, which come back as out or ref parameters.</summary>
         static readonly string[] OutputWrappers =
         {
             "GetEntityWorldPositionOfDimensions", "GetScreenResolution", "FindClosestGpsPosition", "GetCurrWeatherState", "GetModelDimensions",
@@ -29,6 +29,7 @@ namespace RedLib.Tests
             "GetGroundZFor3dCoord", "StringToInt", "GetSafeCoordForPed", "AddTimeToDateTime", "GetWaterHeight",
             "WaypointRecordingGetCoord", "GetGroundZAndNormalFor3dCoord", "GetCoordsOfProjectileTypeWithinDistance", "GetWaterHeightNoWaves", "WaypointRecordingGetClosestWaypoint",
             "GetProjectileOfProjectileTypeWithinDistance", "GetPosixTimeStruct", "GetForcedWeather",
+            "ClearBitFlag", "ClearAllBitFlags", "IntToString", "SetBitsInRange", "SetBit", "ClearBit", "SetBitFlag",
         };
 
         /// <summary>The overloads that hand on to another wrapper; the tests below take them.</summary>
@@ -39,6 +40,7 @@ namespace RedLib.Tests
         /// <summary>A value for the parameter at _index, told apart from the other parameters' values.</summary>
         internal static object Argument(Type _type, int _index)
         {
+            if (_type.IsByRef) return Argument(_type.GetElementType(), _index);
             if (_type == typeof(int)) return 1000 + _index;
             if (_type == typeof(uint)) return 3000000000u + (uint)_index;
             if (_type == typeof(long)) return 5000000000L + _index;
@@ -107,7 +109,7 @@ namespace RedLib.Tests
                 var named = Regex.Match(method.Name, "^Hash_0x([0-9a-fA-F]{16})$");
                 if (named.Success && (ulong)call.Hash != ulong.Parse(named.Groups[1].Value, NumberStyles.HexNumber))
                     faults.Add($"{method.Name}: called 0x{(ulong)call.Hash:X16}");
-                var outputs = parameters.Where(p => p.IsOut).ToArray();
+                var outputs = parameters.Where(p => p.ParameterType.IsByRef).ToArray();
                 if (method.ReturnType == typeof(void) && outputs.Length == 0)
                     continue;
                 var written = outputs.Select(p => Argument(p.ParameterType.GetElementType(), 100 + p.Position)).ToArray();
