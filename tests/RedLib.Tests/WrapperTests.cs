@@ -112,7 +112,7 @@ namespace RedLib.Tests
                 var outputs = parameters.Where(p => p.ParameterType.IsByRef).ToArray();
                 if (method.ReturnType == typeof(void) && outputs.Length == 0)
                     continue;
-                var written = outputs.Select(p => Argument(p.ParameterType.GetElementType(), 100 + p.Position)).ToArray();
+                var written = outputs.Select(p => Argument(p.ParameterType, 100 + p.Position)).ToArray();
                 Function.Outputs[call.Hash] = written;
                 var answer = method.ReturnType == typeof(void) ? null : Answer(method.ReturnType);
                 Function.Results[call.Hash] = answer;
